@@ -1,0 +1,8 @@
+namespace Daltalia.Networking
+{
+    public class NetworkMessageInternal
+    {
+        public NetworkMessage InnerMessage;
+        public byte[] BinaryData;
+    }
+}

@@ -1,0 +1,9 @@
+using Daltalia.FSM;
+
+namespace Daltalia.Networking
+{
+    public class OnConnectEvent: Event
+    {
+        public NetworkSession NetworkSession;
+    }
+}

@@ -1,0 +1,8 @@
+using Daltalia.FSM;
+
+namespace Daltalia.Networking
+{
+    public class OnConnectionClosedEvent: Event
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Daltalia.Vive {
+    /// <summary>
+    /// Reports whether the application is running in the VR headset mode.
+    /// </summary>
+    public interface ViveChecker {
+        bool IsViveApplicationMode { get; }
+    }
+}

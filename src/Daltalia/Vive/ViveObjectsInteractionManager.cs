@@ -1,0 +1,9 @@
+namespace Daltalia.Vive {
+    /// <summary>
+    /// Objects must be unregistered to stop receiving interaction checks.
+    /// </summary>
+    public interface ViveObjectsInteractionManager {
+        void RegisterObject(ViveInteractableObject obj);
+        void UnregisterObject(ViveInteractableObject obj);
+    }
+}

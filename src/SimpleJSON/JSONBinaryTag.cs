@@ -1,0 +1,17 @@
+namespace SimpleJSON
+{
+	public enum JSONBinaryTag
+	{
+		Array = 1,
+		Class = 2,
+		Value = 3,
+		/// <summary>
+		/// Values after Value continue implicitly: IntValue 4, DoubleValue 5, BoolValue 6,
+		/// FloatValue 7.
+		/// </summary>
+		IntValue,
+		DoubleValue,
+		BoolValue,
+		FloatValue
+	}
+}

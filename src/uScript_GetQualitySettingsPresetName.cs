@@ -1,0 +1,26 @@
+using UnityEngine;
+
+using Daltalia.DependencyInjection;
+using Daltalia.UserSettings;
+
+[NodePath("Actions/Settings")]
+[FriendlyName("GetQualitySettingsPresetName")]
+public class uScript_GetQualitySettingsPresetName : uScriptLogicInject
+{
+
+    public uScript_GetQualitySettingsPresetName()
+    {
+    }
+
+    public bool Out
+    {
+        get { return true; }
+    }
+
+    public void In(QualitySettingsMatrix.QualityPreset preset, out string presetName)
+    {
+        string presetName_out = QualitySettingsManager.Instance.GetPresetName(preset);
+
+        presetName = presetName_out;
+    }
+}
