@@ -9,6 +9,9 @@ using KeyCode = UnityEngine.KeyCode;
 
 namespace Daltalia.Cameras
 {
+  /// <summary>
+  /// Removal is by axis name or KeyCode alone; the handler delegate is never passed back.
+  /// </summary>
   public interface CameraInput
   {
   	void AddAxisHandler(string name, Action<float> handler);

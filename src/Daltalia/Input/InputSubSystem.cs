@@ -1,5 +1,8 @@
 namespace Daltalia.Input
 {
+    /// <summary>
+    /// Each subsystem is polled through Update and can drop a target on its own.
+    /// </summary>
     public interface InputSubSystem
     {
         /// <summary>

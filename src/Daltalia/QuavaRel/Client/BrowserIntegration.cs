@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Daltalia.QuavaRel.Client
 {
+    /// <summary>
+    /// Quit is forwarded here explicitly, as this interface is not an engine component.
+    /// </summary>
     public interface BrowserIntegration
     {
         void Activate();
@@ -14,7 +17,12 @@ namespace Daltalia.QuavaRel.Client
 
         void Deactivate();
 
-        string WebAddr { get; set; }
+        void OnApplicationQuit();
+
+        /// <summary>
+        /// Write-only; ForceRefreshUri reloads the current address.
+        /// </summary>
+        string WebAddr { set; }
     }
 
     /// <summary>

@@ -1,0 +1,61 @@
+// Stand-in for the Unity engine: UnityEngine.Application, with its folders on this machine (a host may set them) and scene loads.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static class Application
+    {
+        static string persistentPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Daltalia");
+
+        public static string persistentDataPath
+        {
+            get { return persistentPath; }
+            set
+            {
+                persistentPath = value;
+                PlayerPrefs.Unload();
+            }
+        }
+
+        public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
+
+        public static string temporaryCachePath { get; set; } = Path.Combine(Path.GetTempPath(), "Daltalia");
+
+        public static bool isPlaying
+        {
+            get { return true; }
+        }
+
+        public static int targetFrameRate { get; set; } = -1;
+
+        public static RuntimePlatform platform
+        {
+            get
+            {
+                if (OperatingSystem.IsWindows())
+                {
+                    return RuntimePlatform.WindowsPlayer;
+                }
+                return OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+            }
+        }
+
+        public static string loadedLevelName { get; internal set; }
+
+        public static void LoadLevel(string name)
+        {
+            EngineLoop.RequestScene(name);
+        }
+
+        public static void OpenURL(string url)
+        {
+            Debug.Log("OpenURL " + url);
+        }
+
+        public static void Quit()
+        {
+            EngineLoop.RequestQuit();
+        }
+    }
+}

@@ -1,0 +1,83 @@
+// Stand-in for the Unity engine: UnityEngine.Component and Behaviour, forwarding to the GameObject they sit on.
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+
+        public Transform transform
+        {
+            get { return gameObject.transform; }
+        }
+
+        public override string name
+        {
+            get { return gameObject.name; }
+            set { gameObject.name = value; }
+        }
+
+        public T GetComponent<T>()
+        {
+            return gameObject.GetComponent<T>();
+        }
+
+        public Component GetComponent(System.Type type)
+        {
+            return gameObject.GetComponent(type);
+        }
+
+        public T[] GetComponents<T>()
+        {
+            return gameObject.GetComponents<T>();
+        }
+
+        public T GetComponentInChildren<T>()
+        {
+            return gameObject.GetComponentInChildren<T>();
+        }
+
+        public T GetComponentInChildren<T>(bool includeInactive)
+        {
+            return gameObject.GetComponentInChildren<T>(includeInactive);
+        }
+
+        public T[] GetComponentsInChildren<T>()
+        {
+            return gameObject.GetComponentsInChildren<T>();
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            return gameObject.GetComponentsInChildren<T>(includeInactive);
+        }
+
+        public T GetComponentInParent<T>()
+        {
+            return gameObject.GetComponentInParent<T>();
+        }
+
+        public void SendMessage(string methodName, SendMessageOptions options)
+        {
+            gameObject.SendMessage(methodName, options);
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        bool enabledValue = true;
+
+        public bool enabled
+        {
+            get { return enabledValue; }
+            set
+            {
+                if (enabledValue == value)
+                {
+                    return;
+                }
+                enabledValue = value;
+                EngineLoop.EnabledChanged(this);
+            }
+        }
+    }
+}
