@@ -51,7 +51,7 @@ namespace Daltalia.Networking
                 stream);
             
             Action action = AsyncUpdate;
-            action.BeginInvoke(null,null);
+            System.Threading.Tasks.Task.Run(action);
         }
 
         private NetworkSession() {}
@@ -279,7 +279,7 @@ namespace Daltalia.Networking
             {
                 var readed = stream.EndRead(result);
                 readedBytesMessage += readed;
-                if(readedBytes > 0)
+                if(readed > 0)
                 {
                     lock (lastRWTimeLocker)
                     {
