@@ -1,0 +1,30 @@
+// Stand-in for the Unity engine: UnityEngine.Material, holding its colour properties.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+        readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
+
+        /// <summary>The main colour, the "_Color" property.</summary>
+        public Color color
+        {
+            get { return GetColor("_Color"); }
+            set { SetColor("_Color", value); }
+        }
+
+        /// <summary>A property never set reads as clear black.</summary>
+        public Color GetColor(string name)
+        {
+            Color value;
+            colors.TryGetValue(name, out value);
+            return value;
+        }
+
+        public void SetColor(string name, Color value)
+        {
+            colors[name] = value;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine: UnityEngine.Renderer, holding its materials; nothing is drawn.
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        public Material[] materials { get; set; } = new Material[0];
+    }
+}
