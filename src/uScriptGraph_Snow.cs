@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-
+using Daltalia;
 using Object = UnityEngine.Object;
 
 /// <summary>
