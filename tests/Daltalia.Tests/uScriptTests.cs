@@ -1,0 +1,154 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Daltalia.Tests
+{
+    public class uScriptTests : EngineTest
+    {
+        [Fact]
+        public void LoadPathsGraphsGiveTheProjectsDownloadURLsAndLocalPaths()
+        {
+            new GameObject("_uScript", typeof(uScript_MasterComponent));
+            var launcher = new GameObject("Launcher", typeof(uScript_GraphHost<uScriptGraph_LauncherGetLoadPaths>), typeof(uScript_GraphHost<uScriptGraph_GetLoadPaths>));
+            EngineLoop.Step(0.02f);
+            var newGraph = launcher.GetComponent<uScript_GraphHost<uScriptGraph_LauncherGetLoadPaths>>().Graph;
+            uScriptGraph_LauncherGetLoadPaths.LogicEventArgs raised = null;
+            newGraph.Out += (sender, args) => raised = args;
+            var p = new string[11];
+
+            newGraph.In(new object[] { "chudov" }, new object[] { "http://server/" }, out p[0], out p[1], out p[2], out p[3], out p[4], out p[5], out p[6], out p[7], out p[8], out p[9], out p[10]);
+
+            var dir = Application.persistentDataPath + "/3dcontent/chudov";
+            Assert.Equal(new[] { dir, "http://server/chudov/pc/data.bin", dir + "/start_scene.ab", Url(dir + "/start_scene.ab"), dir + "/data.bin", dir + "/desc.xml", dir + "/descdata.xml", "data.bin", dir + "/main_scene.ab", Url(dir + "/main_scene.ab"), Url(dir + "/desc.xml") }, p);
+            Assert.Equal(p[1], raised.DataZip_URL);
+
+            var oldGraph = launcher.GetComponent<uScript_GraphHost<uScriptGraph_GetLoadPaths>>().Graph;
+            oldGraph.In(new object[] { "http://server/" }, new object[] { "chudov" }, out p[0], out p[1], out p[2], out p[3], out p[4], out p[5], out p[6], out p[7], out p[8], out p[9]);
+
+            dir = Application.persistentDataPath + "/chudov";
+            var remote = "http://server/chudov/pc/";
+            Assert.Equal(new[] { dir, remote + "start_scene.ab", dir + "/start_scene.ab", Url(dir + "/start_scene.ab"), remote + "desc.xml", remote + "main_scene.ab", dir + "/desc.xml", dir + "/main_scene.ab", Url(dir + "/desc.xml"), Url(dir + "/main_scene.ab") }, p.Take(10));
+        }
+
+        [Fact]
+        public void InfoMarkersFollowTheTriggerCountAndTheExteriorEachFrame()
+        {
+            var trigger = new GameObject("Trigger", typeof(TriggerCount));
+            var interior = new[] { new GameObject("InteriorMarker1"), new GameObject("InteriorMarker2") };
+            interior[0].SetActive(false);
+            var exterior = new GameObject("ExteriorMarker");
+            var markers = new GameObject("Markers");
+            markers.SetActive(false);
+            var graph = markers.AddComponent<uScript_GraphHost<uScriptGraph_BaryshnikovInteriorInfoMarkers>>().Graph;
+            graph.Trigger = trigger;
+            graph.InteriorInfoMarkersList = interior;
+            graph.ExteriorInfoMarkersList = new[] { exterior };
+            graph.Exterior = new GameObject("Exterior");
+            markers.SetActive(true);
+
+            trigger.GetComponent<TriggerCount>().triggerCount = 1;
+            EngineLoop.Step(0.02f);
+            EngineLoop.Step(0.02f);
+            Assert.All(interior, marker => Assert.True(marker.activeSelf));
+            Assert.False(exterior.activeSelf);
+
+            trigger.GetComponent<TriggerCount>().triggerCount = 0;
+            EngineLoop.Step(0.02f);
+            EngineLoop.Step(0.02f);
+            Assert.All(interior, marker => Assert.False(marker.activeSelf));
+            Assert.True(exterior.activeSelf);
+        }
+
+        static string Url(string path)
+        {
+            return "file:///" + path.TrimStart('/');
+        }
+
+        [Fact]
+        public void DelayFiresAfterItsSecondsOrOnTheNextFrameThenStopsBeingDriven()
+        {
+            var delay = new uScriptAct_Delay();
+            delay.In(1f, false);
+            Assert.True(delay.Immediate);
+            Assert.False(delay.AfterDelay);
+            var fired = -1f;
+            while (fired < 0f)
+            {
+                EngineLoop.Step(0.25f);
+                Assert.True(delay.DrivenDelay());
+                fired = delay.AfterDelay ? Time.time : -1f;
+            }
+            Assert.Equal(1f, fired);
+            Assert.False(delay.DrivenDelay());
+
+            delay.In(5f, true);
+            Assert.True(delay.DrivenDelay());
+            Assert.False(delay.AfterDelay);
+            EngineLoop.Step(0.01f);
+            Assert.True(delay.DrivenDelay());
+            Assert.True(delay.AfterDelay);
+
+            delay.In(1f, false);
+            delay.Stop(1f, false);
+            Assert.True(delay.Stopped);
+            EngineLoop.Step(2f);
+            Assert.False(delay.DrivenDelay());
+            Assert.False(delay.AfterDelay);
+        }
+
+        [Fact]
+        public void InterpolateReachesItsExactEndValueAndFinishesOnce()
+        {
+            var fade = new uScriptAct_InterpolateFloatLinearSmooth();
+            float alpha;
+            fade.Begin(1f, 0.3f, 1f, uScript_Lerper.LoopType.none, 0f, false, -1, out alpha);
+            Assert.Equal(1f, alpha);
+            Assert.True(fade.Started);
+
+            EngineLoop.Step(0.25f);
+            Assert.True(fade.Driven(out alpha));
+            Assert.True(fade.Interpolating);
+            Assert.Equal(0.825f, alpha, 4);
+
+            EngineLoop.Step(1f);
+            Assert.True(fade.Driven(out alpha));
+            Assert.True(fade.Finished);
+            Assert.False(fade.Interpolating);
+            Assert.Equal(0.3f, alpha);
+            Assert.False(fade.Driven(out alpha));
+            Assert.False(fade.Finished);
+
+            var tint = new uScriptAct_InterpolateColorLinearSmooth();
+            Color color;
+            tint.Stop(Color.white, Color.black, 1f, uScript_Lerper.LoopType.none, 0f, true, -1, out color);
+            Assert.True(tint.Stopped);
+        }
+
+        [Fact]
+        public void CompareNodesSetTheBranchesTheGraphsFollow()
+        {
+            var compareInt = new uScriptCon_CompareInt();
+            compareInt.In(2, 3);
+            Assert.Equal(new[] { true, true, false, true, false, false }, new[] { compareInt.LessThan, compareInt.LessThanOrEqualTo, compareInt.EqualTo, compareInt.NotEqualTo, compareInt.GreaterThanOrEqualTo, compareInt.GreaterThan });
+            compareInt.In(3, 3);
+            Assert.Equal(new[] { false, true, true, false, true, false }, new[] { compareInt.LessThan, compareInt.LessThanOrEqualTo, compareInt.EqualTo, compareInt.NotEqualTo, compareInt.GreaterThanOrEqualTo, compareInt.GreaterThan });
+
+            var compareString = new uScriptCon_CompareString();
+            compareString.In("OKDelete", "okdelete");
+            Assert.True(compareString.Different);
+            Assert.False(compareString.Same);
+
+            var compareBool = new uScriptCon_CompareBool();
+            compareBool.In(false);
+            Assert.True(compareBool.False);
+            Assert.False(compareBool.True);
+
+            var isNull = new uScriptCon_IsNull();
+            var slider = new GameObject("SliderLoading");
+            Object.DestroyImmediate(slider);
+            isNull.In(new[] { slider });
+            Assert.True(isNull.IsNull);
+        }
+    }
+}
