@@ -17,15 +17,15 @@ public class uScript_Lerper
     bool smooth;
     bool running;
 
-    public bool Started { get; private set; }
+    internal bool Started { get; private set; }
 
-    public bool Stopped { get; private set; }
+    internal bool Stopped { get; private set; }
 
-    public bool Interpolating { get; private set; }
+    internal bool Interpolating { get; private set; }
 
-    public bool Finished { get; private set; }
+    internal bool Finished { get; private set; }
 
-    public void Begin(float time, bool smooth)
+    internal void Begin(float time, bool smooth)
     {
         duration = time;
         this.smooth = smooth;
@@ -34,7 +34,7 @@ public class uScript_Lerper
         Started = true;
     }
 
-    public void Stop()
+    internal void Stop()
     {
         if (running)
         {
@@ -46,7 +46,7 @@ public class uScript_Lerper
         Stopped = true;
     }
 
-    public void Resume()
+    internal void Resume()
     {
         startTime = Time.time - elapsed;
         running = true;
@@ -60,7 +60,7 @@ public class uScript_Lerper
     /// One frame: gives the fraction done (eased when smooth) and returns true while running, and on the
     /// frame it finishes; then false.
     /// </summary>
-    public bool Drive(out float t)
+    internal bool Drive(out float t)
     {
         Started = false;
         Stopped = false;
