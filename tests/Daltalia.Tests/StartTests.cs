@@ -8,7 +8,7 @@ namespace Daltalia.Tests
 {
     public class StartTests : EngineTest
     {
-        class TestCamera : DaltaliaCamera
+        internal class TestCamera : DaltaliaCamera
         {
             public event Action<DaltaliaCamera> PreCull;
             public event Action<DaltaliaCamera> PreRender;

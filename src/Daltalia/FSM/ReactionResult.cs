@@ -5,6 +5,7 @@ namespace Daltalia.FSM {
     public enum ReactionResult {
         ForwardEvent = 0,
         DiscardEvent = 1,
-        DeferEvent = 2
+        DeferEvent = 2,
+        NotConsumed = 3
     }
 }

@@ -171,6 +171,11 @@ namespace Daltalia.FSM
             return Transit(typeof(T), startParams);
         }
 
+        public ReactionResult Transit<T>() where T : State
+        {
+            return Transit(typeof(T), null);
+        }
+
         /// <summary>
         /// Turns a handler exception into a HandlerException event; if no state consumes it,
         /// HandleUnconsumedEvent logs it and terminates the machine.
