@@ -18,11 +18,11 @@ namespace Daltalia.FSM
 
         private readonly List<Entry> entries = new List<Entry>();
 
-        public State State { get; set; }
+        public State State { get; internal set; }
 
         public bool Empty { get { return entries.Count == 0; } }
 
-        public void Add(State context, int position, State state)
+        internal void Add(State context, int position, State state)
         {
             entries.Add(new Entry { Context = context, Position = position, State = state });
         }
