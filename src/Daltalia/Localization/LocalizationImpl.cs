@@ -57,11 +57,12 @@ namespace Daltalia.Localization
         {
             if (curSubLanguage != null && curSubLanguage.name == lang) return false;
 
-            if (!languages.TryGetValue(lang, out curSubLanguage))
+            if (!languages.ContainsKey(lang))
             {
                 Debug.LogError(string.Format("Localization has no language \"{0}\"", lang));
                 return false;
             }
+            curSubLanguage = languages[lang];
 
             if (curSubLanguage == null)
             {
@@ -81,11 +82,12 @@ namespace Daltalia.Localization
         {
             if (curLanguage != null && curLanguage.name == lang) return false;
 
-            if (!languages.TryGetValue(lang, out curLanguage))
+            if (!languages.ContainsKey(lang))
             {
                 Debug.LogError(string.Format("Localization has no language \"{0}\"", lang));
                 return false;
             }
+            curLanguage = languages[lang];
 
             if (curLanguage == null)
             {
