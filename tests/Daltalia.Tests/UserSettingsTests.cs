@@ -15,31 +15,28 @@ namespace Daltalia.Tests
         [Fact]
         public void SavedSettingsAreReadBackByTheNextRun()
         {
-            var manager = Manager();
-            var intro = manager.GetSettings<IntroHelpSettings>();
-            intro.show = true;
-            intro.Save();
-            var projectIntro = manager.GetSettings<IntroProjectHelpSettings>();
-            projectIntro.show = true;
-            projectIntro.Save();
-            var localization = manager.GetSettings<LocalizationSettings>();
-            localization.lang = "fr";
-            localization.Save();
-            var quality = manager.GetSettings<QualitySettings>();
+            new uScript_SaveIntroHelpSettings().In(true);
+            new uScript_SaveIntroProjectHelpSettings().In(true);
+            new uScript_SaveLocalzationSettings().In("fr");
+            new uScript_SaveStartCountSettings().In(3);
+            var quality = Manager().GetSettings<QualitySettings>();
             quality.quality = QualitySettingsMatrix.QualityPreset.High;
             quality.Save();
-            var startCount = manager.GetSettings<StartCountSettings>();
-            startCount.count = 3;
-            startCount.Save();
 
             EngineLoop.Reset();
-            manager = Manager();
 
-            Assert.True(manager.GetSettings<IntroHelpSettings>().show);
-            Assert.True(manager.GetSettings<IntroProjectHelpSettings>().show);
-            Assert.Equal("fr", manager.GetSettings<LocalizationSettings>().lang);
-            Assert.Equal(QualitySettingsMatrix.QualityPreset.High, manager.GetSettings<QualitySettings>().quality);
-            Assert.Equal(3, manager.GetSettings<StartCountSettings>().count);
+            bool introShow, projectIntroShow;
+            string lang;
+            int count;
+            new uScript_GetIntroHelpSettings().In(out introShow);
+            new uScript_GetIntroProjectHelpSettings().In(out projectIntroShow);
+            new uScript_GetLocalizationSettings().In(out lang);
+            new uScript_GetStartCountSettings().In(out count);
+            Assert.True(introShow);
+            Assert.True(projectIntroShow);
+            Assert.Equal("fr", lang);
+            Assert.Equal(3, count);
+            Assert.Equal(QualitySettingsMatrix.QualityPreset.High, Manager().GetSettings<QualitySettings>().quality);
         }
 
         [Fact]
