@@ -16,6 +16,11 @@ namespace UnityEngine
             set { gameObject.name = value; }
         }
 
+        public Renderer renderer
+        {
+            get { return GetComponent<Renderer>(); }
+        }
+
         public T GetComponent<T>()
         {
             return gameObject.GetComponent<T>();

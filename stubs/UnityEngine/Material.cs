@@ -14,6 +14,8 @@ namespace UnityEngine
             set { SetColor("_Color", value); }
         }
 
+        public Texture mainTexture { get; set; }
+
         /// <summary>A property never set reads as clear black.</summary>
         public Color GetColor(string name)
         {

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: UnityEngine.Texture and Sprite, the images that renderers and UI images show; they hold no pixels.
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+    }
+
+    public class Sprite : Object
+    {
+    }
+}
