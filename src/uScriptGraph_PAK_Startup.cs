@@ -5,7 +5,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using UI = UnityEngine.UI;
-
+using Daltalia;
 /// <summary>
 /// Startup graph. At start it checks the connection and the usage mode and sets the waiting, black,
 /// tour and individual-usage screens. At late start it shows the node name on two labels and

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Daltalia.ApplicationStates;
-using Daltalia.Configuration;
 using Daltalia.DependencyInjection;
 
 namespace Daltalia

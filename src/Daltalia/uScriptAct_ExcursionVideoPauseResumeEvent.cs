@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Daltalia.ApplicationStates;
-using Daltalia.Utils;
 using Daltalia.DependencyInjection;
 
 namespace Daltalia

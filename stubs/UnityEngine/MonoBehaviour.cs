@@ -48,4 +48,27 @@ namespace UnityEngine
     public sealed class WaitForEndOfFrame : YieldInstruction
     {
     }
+
+    /// <summary>
+    /// A yield instruction that keeps a coroutine waiting while keepWaiting is true; a coroutine runs it
+    /// as a nested routine, one step a frame.
+    /// </summary>
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+
+        public object Current
+        {
+            get { return null; }
+        }
+
+        public bool MoveNext()
+        {
+            return keepWaiting;
+        }
+
+        public void Reset()
+        {
+        }
+    }
 }

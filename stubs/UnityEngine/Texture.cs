@@ -5,6 +5,10 @@ namespace UnityEngine
     {
     }
 
+    public class Texture2D : Texture
+    {
+    }
+
     public class Sprite : Object
     {
     }

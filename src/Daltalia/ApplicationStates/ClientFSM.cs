@@ -1,5 +1,4 @@
 using System;
-using DarkArtsStudios.Types.Generic;
 using UnityEngine;
 using SM = Daltalia.QuavaRel.SlideShowController;
 using Daltalia.Networking;
@@ -9,11 +8,8 @@ using Daltalia.DependencyInjection;
 using Daltalia.Localization;
 using Daltalia.UserSettings;
 using Daltalia.QuavaRel;
-using Daltalia.Exhibition;
-using Daltalia.Exhibition.PhotoLoader;
 
 using Daltalia.QuavaRel.Client;
-using Daltalia.QuavaRel.Test;
 
 namespace Daltalia.ApplicationStates
 {
@@ -451,7 +447,7 @@ namespace Daltalia.ApplicationStates
 				if( OutermostContext != null && OutermostContext.client != null )
 					OutermostContext.IsDebugMode = ev.Message.isOn;
 
-				return DeferEvent();
+				return DiscardEvent();
 			}
 
 			#region Excursions
@@ -1015,7 +1011,7 @@ namespace Daltalia.ApplicationStates
 							{
 								settings.lang = lang;
 								settings.Save();
-								LogImpl( string.Format( "transfer lang to launcher", settings.lang ) );
+								LogImpl( string.Format( "transfer lang to launcher {0}", settings.lang ) );
 							}
 
 							QualitySettingsManager.Instance.SetQuality( QualitySettingsMatrix.QualityPreset.Middle );
@@ -1266,7 +1262,7 @@ namespace Daltalia.ApplicationStates
 			/// </summary>
 			public ReactionResult OnEvent( MakeDisconnect ev )
 			{
-				if( OutermostContext.connected || OutermostContext.connecting )
+				if( OutermostContext.isConnected || OutermostContext.connecting )
 				{
 					OutermostContext.client.Disconnect();
 				}

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using JsonFx.Json;
 using UnityEngine;
 
 namespace Daltalia.Networking

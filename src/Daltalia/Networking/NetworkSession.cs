@@ -238,6 +238,12 @@ namespace Daltalia.Networking
                 }
 
                 var readed = ownerStream.EndRead(result);
+                // No bytes means the peer closed the connection: Update then closes the session.
+                if (readed == 0)
+                {
+                    closeByError = true;
+                    return;
+                }
                 readedBytes += readed;
                 if (readed > 0)
                 {
@@ -278,6 +284,11 @@ namespace Daltalia.Networking
             try
             {
                 var readed = stream.EndRead(result);
+                if (readed == 0)
+                {
+                    closeByError = true;
+                    return;
+                }
                 readedBytesMessage += readed;
                 if(readed > 0)
                 {

@@ -7,10 +7,10 @@ using UnityEngine;
 namespace Daltalia.Networking
 {
     /// <summary>
-    /// The TCP client. BeginConnect connects in the background; each frame, Update builds the stream
-    /// of a new connection, opens a NetworkSession on it with the formatter and hands it to the
-    /// handler, then lets the handler take the incoming messages, and tells it when the connection
-    /// closes or cannot be made.
+    /// The TCP client. BeginConnect connects in the background; each frame (through UpdateManager),
+    /// Update builds the stream of a new connection, opens a NetworkSession on it with the formatter
+    /// and hands it to the handler, then lets the handler take the incoming messages, and tells it
+    /// when the connection closes or cannot be made.
     /// </summary>
     public class UnityClient
     {
@@ -39,6 +39,7 @@ namespace Daltalia.Networking
 
         public void BeginConnect(IPAddress address, int port)
         {
+            session = null;
             tcpClient = new TcpClient(address.AddressFamily);
             connectResult = tcpClient.BeginConnect(address, port, null, null);
         }
@@ -49,7 +50,8 @@ namespace Daltalia.Networking
         }
 
         /// <summary>
-        /// Closes the connection; the handler is told, as for a connection that the server closes.
+        /// Closes the connection; the next Update tells the handler, as for a connection that the
+        /// server closes.
         /// </summary>
         public void Disconnect()
         {
@@ -59,10 +61,7 @@ namespace Daltalia.Networking
                 tcpClient.Close();
             }
             if (session != null)
-            {
-                session = null;
-                handler.Close();
-            }
+                session.Close();
         }
 
         private void Update()

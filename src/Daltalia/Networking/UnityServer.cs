@@ -31,6 +31,11 @@ namespace Daltalia.Networking
             listener.Start();
         }
 
+        public void Stop()
+        {
+            listener.Stop();
+        }
+
         public void Update()
         {
             while (listener.Pending())

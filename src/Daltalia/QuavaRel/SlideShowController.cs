@@ -6,7 +6,6 @@ namespace Daltalia.QuavaRel
     using DependencyInjection;
     using Debug = UnityEngine.Debug;
     using File = Daltalia.IO.File;
-    using JsonFx.Json;
     using Resources = UnityEngine.Resources;
     using Time = UnityEngine.Time;
 

@@ -1,7 +1,11 @@
 // Stand-in for the Unity engine: UnityEngine.EventSystems, the pointer events that a host sends to UI components; nothing is raycast.
 namespace UnityEngine.EventSystems
 {
-    public class PointerEventData
+    public class BaseEventData
+    {
+    }
+
+    public class PointerEventData : BaseEventData
     {
     }
 

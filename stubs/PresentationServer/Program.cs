@@ -1,0 +1,114 @@
+// Stand-in for the presentation server that commands the exhibition clients: it listens on a loopback
+// port, prints each message that a client sends, and sends the messages typed on its input.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Net;
+using System.Threading;
+using Daltalia;
+using Daltalia.Networking;
+using Daltalia.QuavaRel;
+
+/// <summary>
+/// One connected client: its messages are printed; the server pings it so its read timeout holds.
+/// </summary>
+class ClientHandler : NetworkingIncomingMessageHandlerBase
+{
+    public NetworkSession ClientSession
+    {
+        get { return Session; }
+    }
+
+    protected override void _Initialize()
+    {
+        Console.WriteLine("client connected");
+        Session.SetPingMessage(new Messages.PingMessage(), 5f);
+    }
+
+    protected override void _ConnectionClosed()
+    {
+        Console.WriteLine("client disconnected");
+    }
+
+    protected override void HandleIncomingMessages()
+    {
+        byte[] binaryData;
+        NetworkMessage message;
+        while ((message = Session.ReceiveMessage(out binaryData)) != null)
+        {
+            Console.WriteLine("< " + message._msg_id_ + " " + Json.Serialize(message, false) + (binaryData == null ? "" : " +" + binaryData.Length + " bytes"));
+        }
+    }
+}
+
+/// <summary>
+/// Usage: PresentationServer PORT. Each input line is a message id and, optionally, its fields as JSON,
+/// e.g. "CheckVersionReply {"CorrectVersion":true}" or "SwitchToBlockedState"; it goes to every
+/// connected client. The server stops at the end of its input.
+/// </summary>
+static class Program
+{
+    static void Main(string[] args)
+    {
+        var port = int.Parse(args[0]);
+        var messages = new Messages();
+        var clients = new List<ClientHandler>();
+        var server = new UnityServer();
+        server.Init(new NetworkingDefaultStreamBuilder(), new JSONMessageFormatter(messages), () =>
+        {
+            var client = new ClientHandler();
+            clients.Add(client);
+            return client;
+        });
+        server.Listen(IPAddress.Loopback, port);
+        Console.WriteLine("listening on 127.0.0.1:" + port);
+
+        var lines = new ConcurrentQueue<string>();
+        var inputEnded = false;
+        new Thread(() =>
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                lines.Enqueue(line);
+            }
+            inputEnded = true;
+        }) { IsBackground = true }.Start();
+
+        while (!inputEnded || !lines.IsEmpty)
+        {
+            server.Update();
+            clients.RemoveAll(c => !c.ClientSession.Connected);
+            string line;
+            while (lines.TryDequeue(out line))
+            {
+                Send(line.Trim(), messages, clients);
+            }
+            Thread.Sleep(20);
+        }
+        server.Stop();
+    }
+
+    static void Send(string line, Messages messages, List<ClientHandler> clients)
+    {
+        if (line.Length == 0)
+        {
+            return;
+        }
+        var space = line.IndexOf(' ');
+        var id = space < 0 ? line : line.Substring(0, space);
+        var fields = space < 0 ? "{}" : line.Substring(space + 1);
+        Type type;
+        if (!messages.MessageTypes.TryGetValue(id, out type))
+        {
+            Console.WriteLine("unknown message " + id);
+            return;
+        }
+        var message = (NetworkMessage)Json.Deserialize(fields, type);
+        foreach (var client in clients)
+        {
+            client.ClientSession.SendMessage(message);
+        }
+        Console.WriteLine("> " + id + " to " + clients.Count + " client(s)");
+    }
+}

@@ -1,0 +1,257 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using Daltalia.IO;
+using Daltalia.ApplicationStates;
+using Daltalia.DependencyInjection;
+using Daltalia.Networking;
+using Daltalia.QuavaRel;
+using Daltalia.QuavaRel.Client;
+using UnityEngine;
+using Xunit;
+
+namespace Daltalia.Tests
+{
+    /// <summary>
+    /// The exhibition client against a server of the project's own UnityServer on loopback.
+    /// </summary>
+    public class ClientTests : EngineTest
+    {
+        class ServerSide : NetworkingIncomingMessageHandlerBase
+        {
+            public readonly List<NetworkMessage> Received = new List<NetworkMessage>();
+            public byte[] LastBinaryData;
+            public bool Closed;
+            public NetworkSession ClientSession { get { return Session; } }
+
+            protected override void HandleIncomingMessages()
+            {
+                byte[] binaryData;
+                NetworkMessage message;
+                while ((message = Session.ReceiveMessage(out binaryData)) != null)
+                {
+                    Received.Add(message);
+                    LastBinaryData = binaryData;
+                }
+            }
+
+            protected override void _ConnectionClosed()
+            {
+                Closed = true;
+            }
+        }
+
+        /// <summary>
+        /// A message that the client's collection does not hold.
+        /// </summary>
+        class UnknownMessage : NetworkMessage
+        {
+            public string _msg_id_ { get { return "Unknown"; } }
+        }
+
+        readonly UnityServer server = new UnityServer();
+        readonly List<ServerSide> sessions = new List<ServerSide>();
+        ClientFSM client;
+
+        public ClientTests()
+        {
+            server.Init(new NetworkingDefaultStreamBuilder(), new JSONMessageFormatter(new Messages()), () =>
+            {
+                var session = new ServerSide();
+                sessions.Add(session);
+                return session;
+            });
+            server.Listen(IPAddress.Loopback, ClientSettingsFile.Port);
+            EngineLoop.Scenes["PAK_ClientScene_scene"] = () =>
+            {
+                var storage = new GameObject("_StoragePersistentData");
+                storage.SetActive(false);
+                var data = storage.AddComponent<Daltalia.IO.Tools.StoragePersistentData>();
+                data.TextAsset = Daltalia.IO.Tools.StoragePersistentData.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
+                data.TimeStamp = "1";
+                storage.SetActive(true);
+                new GameObject("PAK_Root");
+            };
+            EngineLoop.LoadScene("PAK_ClientScene_scene");
+        }
+
+        public override void Dispose()
+        {
+            if (client != null)
+                client.ProcessEvent(new MakeDisconnect());
+            foreach (var session in sessions)
+                session.Close();
+            server.Stop();
+            base.Dispose();
+        }
+
+        void Frames(Func<bool> until)
+        {
+            for (var frame = 0; frame < 500 && !until(); frame++)
+            {
+                EngineLoop.Step(0.02f);
+                server.Update();
+                Thread.Sleep(2);
+            }
+            Assert.True(until());
+        }
+
+        ServerSide Session { get { return sessions.Last(); } }
+
+        IEnumerable<T> Received<T>() { return Session.Received.OfType<T>(); }
+
+        void Send(NetworkMessage message) { Session.ClientSession.SendMessage(message); }
+
+        bool Reported<TState>(bool entered)
+        {
+            return Received<Messages.NotifyStateChanged>().Any(n => n.stateName == typeof(TState).FullName && n.isEntered == entered);
+        }
+
+        /// <summary>
+        /// Starts the client as the PAK scenes do: its component, and the startup graph's Idle.
+        /// </summary>
+        void Connect()
+        {
+            new GameObject("client").AddComponent<ClientBehavior>();
+            client = RootContext.GetContainer().Resolve<ClientFSM>();
+            new uScriptAct_IdleState().Activate();
+            Frames(() => sessions.Count > 0 && Received<Messages.CheckVersion>().Any());
+            Send(new Messages.CheckVersionReply { CorrectVersion = true });
+            Frames(() => Reported<ClientFSM.DoWork.WaitingForServerInstructions>(true));
+        }
+
+        [Fact]
+        public void TheClientConnectsToItsServerAndFollowsACommand()
+        {
+            Connect();
+
+            var check = Received<Messages.CheckVersion>().Single();
+            Assert.Equal("Node 7", check.ClientName);
+            Assert.Equal(Messages.CheckVersion.CurrentVersion, check.ClientVersion);
+            Assert.True(ClientImplementation.IsActivated);
+
+            Send(new Messages.SwitchToBlockedState());
+            Frames(() => Reported<ClientFSM.DoWork.Blocked>(true));
+            Assert.NotNull(client.GetActiveState<ClientFSM.DoWork.Blocked>());
+            Assert.True(Reported<ClientFSM.DoWork.WaitingForServerInstructions>(false));
+        }
+    
+        [Fact]
+        public void IndividualUsageCommandsLanguageAndDebugModeTakeEffect()
+        {
+            Connect();
+            var localization = RootContext.GetContainer().Resolve<Localization.Localization>();
+            var debugChanges = 0;
+            client.OnDebugModeChanged += on => debugChanges++;
+
+            // With no instruction for a second, the client falls back to individual usage.
+            Frames(() => Reported<ClientFSM.DoWork.IndividualUsage.SiteBrowse>(true));
+            Send(new Messages.SwitchToLauncher3DState());
+            Frames(() => Reported<ClientFSM.DoWork.IndividualUsage.Launcher3D>(true));
+            Assert.True(client.IsIndividualUsageLauncher3D);
+
+            Send(new Messages.SetLanguage { langName = "de" });
+            Send(new Messages.SwitchToSiteBrowsingState());
+            Frames(() => Reported<ClientFSM.DoWork.IndividualUsage.Launcher3D>(false));
+            Assert.False(client.IsIndividualUsageLauncher3D);
+            Assert.True(client.IsIndividualUsage);
+            Frames(() => localization.CurrentLanguage.name == "de");
+
+            Send(new Messages.DebugMode { isOn = true });
+            Send(new Messages.DebugMode { isOn = false });
+            Frames(() => debugChanges == 2);
+            for (var frame = 0; frame < 10; frame++)
+                EngineLoop.Step(0.02f);
+            Assert.Equal(2, debugChanges);
+            Assert.False(client.IsDebugMode);
+        }
+
+        [Fact]
+        public void AnExcursionPlaysItsVideoAndSlideShowAndDeferredCommandsWaitForTheirState()
+        {
+            Connect();
+            Directory.CreateDirectory("($persistent)/SyncTarget/Excursions/Tour/ru");
+            File.WriteAllText("($persistent)/SyncTarget/Excursions/Tour/ru/Excursion.json",
+                "{ \"slideBlocks\": [ { \"slides\": [ { \"imageFileName\": \"a.png\", \"time\": 5 } ] }, { \"slides\": [ { \"imageFileName\": \"b.png\", \"time\": 5 } ] } ] }");
+            string loaded = null;
+            var played = 0;
+            SlideShowController.BlockData block = null;
+            client.OnLoadVideo = name => loaded = name;
+            client.OnPlayVideo = () => played++;
+            client.SlideShowCurrentBlockChanged = b => block = b;
+
+            Send(new Messages.SwitchToExcursionWithGuide { excursionName = "Tour" });
+            Frames(() => Reported<ClientFSM.DoWork.Excursion.Video.NotReady>(true));
+            Assert.Equal("Tour", client.GetActiveState<ClientFSM.DoWork.ExcursionWithGuide>().StartParams.excursionName);
+
+            Send(new Messages.LoadVideo { videoFileName = "intro.mp4" });
+            Frames(() => Reported<ClientFSM.DoWork.Excursion.Video.Ready>(true));
+            Assert.Equal("intro.mp4", loaded);
+            Send(new Messages.PlayVideo());
+            Frames(() => played == 1);
+
+            Send(new Messages.SlideShowState { isModeActive = true });
+            Frames(() => Reported<ClientFSM.DoWork.Excursion.SlideShow>(true));
+            Send(new Messages.SlideShowStart());
+            Send(new Messages.SlideShowSync { blockIndex = 1, entryIndex = 0 });
+            Frames(() => block != null);
+            Assert.Equal("b.png", block.slides[0].imageFileName);
+
+            // Deferred by DoWork while the slide show is on, and handled once the video is back.
+            Send(new Messages.LoadVideo { videoFileName = "outro.mp4" });
+            Send(new Messages.VideoState { isModeActive = true });
+            Frames(() => loaded == "outro.mp4");
+        }
+
+        [Fact]
+        public void AConnectionDroppedByTheServerSendsTheClientToReconnect()
+        {
+            Connect();
+            var first = Session;
+
+            first.Close();
+            Frames(() => sessions.Count == 2 && Received<Messages.CheckVersion>().Any());
+            Assert.True(first.Closed);
+
+            Assert.NotNull(client.GetActiveState<ClientFSM.BeginConnect.CheckVesion>());
+        }
+
+        [Fact]
+        public void AnUnknownMessageIsRefusedAndTheClientGoesOn()
+        {
+            Connect();
+
+            Send(new UnknownMessage());
+            Send(new Messages.SlideShowSync { blockIndex = 1, entryIndex = 1 });
+            Send(new Messages.SwitchToBlockedState());
+            Frames(() => Reported<ClientFSM.DoWork.Blocked>(true));
+
+            Assert.True(client.IsConnected);
+            Assert.False(client.Terminated);
+        }
+
+        [Fact]
+        public void LongMessagesAndBinaryAttachmentsKeepTheirFraming()
+        {
+            Connect();
+            var name = new string('x', 20000);
+            RootContext.GetContainer().Resolve<ClientImplementation>().CallHandler(name);
+            Frames(() => Received<Messages.CallHandler>().Any());
+            Assert.Equal(name, Received<Messages.CallHandler>().Single().HandlerName);
+
+            var tcp = new System.Net.Sockets.TcpClient();
+            tcp.Connect(IPAddress.Loopback, ClientSettingsFile.Port);
+            var raw = new NetworkSession(tcp, new JSONMessageFormatter(new Messages()), tcp.GetStream());
+            var attachment = Enumerable.Range(0, 9000).Select(i => (byte)i).ToArray();
+            Frames(() => sessions.Count == 2);
+            raw.SendMessage(new Messages.CallHandler { HandlerName = "with data" }, attachment);
+            Frames(() => Received<Messages.CallHandler>().Any());
+            raw.Close();
+
+            Assert.Equal("with data", Received<Messages.CallHandler>().Single().HandlerName);
+            Assert.Equal(attachment, Session.LastBinaryData);
+        }
+    }
+}
