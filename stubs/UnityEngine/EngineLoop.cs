@@ -317,6 +317,11 @@ namespace UnityEngine
                 return;
             }
             var go = obj as GameObject;
+            if (!(obj is GameObject) && !(obj is Component))
+            {
+                obj.destroyed = true;
+                return;
+            }
             if (go == null)
             {
                 DestroyComponent((Component)obj);

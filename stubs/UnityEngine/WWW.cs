@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 
 namespace UnityEngine
@@ -15,12 +16,25 @@ namespace UnityEngine
 
         public WWW(string url)
         {
-            download = Load(new Uri(url));
+            download = Load(url);
         }
 
-        static Task<byte[]> Load(Uri uri)
+        /// <summary>
+        /// A file URL names a path of this machine ("file:///C:/a" or, here, "file:////tmp/a"); any other
+        /// URL is fetched over HTTP. Failures end up in error, as the engine reports them.
+        /// </summary>
+        static Task<byte[]> Load(string url)
         {
-            return uri.IsFile ? File.ReadAllBytesAsync(uri.LocalPath) : client.GetByteArrayAsync(uri);
+            if (!url.StartsWith("file://", StringComparison.OrdinalIgnoreCase))
+            {
+                return client.GetByteArrayAsync(url);
+            }
+            var path = Uri.UnescapeDataString(url.Substring("file://".Length)).TrimStart('/');
+            if (!Path.IsPathRooted(path))
+            {
+                path = "/" + path;
+            }
+            return Task.Run(() => File.ReadAllBytes(path));
         }
 
         public bool isDone
@@ -42,6 +56,28 @@ namespace UnityEngine
         public byte[] bytes
         {
             get { return download.IsCompletedSuccessfully ? download.Result : new byte[0]; }
+        }
+
+        /// <summary>
+        /// A clip of a WAV (PCM) download, its length from the header; null for other data, which
+        /// the stand-in cannot decode.
+        /// </summary>
+        public AudioClip GetAudioClip(bool threeD, bool stream)
+        {
+            var data = bytes;
+            if (data.Length < 44 || Encoding.ASCII.GetString(data, 0, 4) != "RIFF" || Encoding.ASCII.GetString(data, 8, 4) != "WAVE")
+            {
+                return null;
+            }
+            var byteRate = BitConverter.ToInt32(data, 28);
+            for (var i = 12; i + 8 <= data.Length; i += 8 + BitConverter.ToInt32(data, i + 4))
+            {
+                if (Encoding.ASCII.GetString(data, i, 4) == "data")
+                {
+                    return new AudioClip { length = (float)BitConverter.ToInt32(data, i + 4) / byteRate };
+                }
+            }
+            return null;
         }
 
         public static string EscapeURL(string s)

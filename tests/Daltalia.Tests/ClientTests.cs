@@ -57,6 +57,8 @@ namespace Daltalia.Tests
 
         public ClientTests()
         {
+            // The language the launcher keeps across scenes is static: each test starts without one.
+            TransitToPAKIndividualUsage.ResetPendingLanguageInLauncher3D();
             server.Init(new NetworkingDefaultStreamBuilder(), new JSONMessageFormatter(new Messages()), () =>
             {
                 var session = new ServerSide();
@@ -64,16 +66,7 @@ namespace Daltalia.Tests
                 return session;
             });
             server.Listen(IPAddress.Loopback, ClientSettingsFile.Port);
-            EngineLoop.Scenes["PAK_ClientScene_scene"] = () =>
-            {
-                var storage = new GameObject("_StoragePersistentData");
-                storage.SetActive(false);
-                var data = storage.AddComponent<Daltalia.IO.Tools.StoragePersistentData>();
-                data.TextAsset = Daltalia.IO.Tools.StoragePersistentData.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
-                data.TimeStamp = "1";
-                storage.SetActive(true);
-                new GameObject("PAK_Root");
-            };
+            EngineLoop.Scenes["PAK_ClientScene_scene"] = PakScene;
             EngineLoop.LoadScene("PAK_ClientScene_scene");
         }
 
@@ -85,6 +78,45 @@ namespace Daltalia.Tests
                 session.Close();
             server.Stop();
             base.Dispose();
+        }
+
+        /// <summary>
+        /// The PAK client's scene: the build data, the startup graph with its screens, the slide show
+        /// and the individual usage toggles, and the object that starts the client.
+        /// </summary>
+        static void PakScene()
+        {
+            var storage = new GameObject("_StoragePersistentData");
+            storage.SetActive(false);
+            var data = storage.AddComponent<Daltalia.IO.Tools.StoragePersistentData>();
+            data.TextAsset = Daltalia.IO.Tools.StoragePersistentData.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
+            data.TimeStamp = "1";
+            storage.SetActive(true);
+            new GameObject("PAK_Root");
+            new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
+
+            var startup = new GameObject("PAK_Startup");
+            startup.SetActive(false);
+            var graph = startup.AddComponent<uScript_GraphHost<uScriptGraph_PAK_Startup>>().Graph;
+            graph.BlackScreen = new GameObject("BlackScreen");
+            graph.ExcursionWithGuide = new GameObject("ExcursionWithGuide");
+            graph.ExcursionWithoutGuide = new GameObject("ExcursionWithoutGuide");
+            graph.IndividualUsage = new GameObject("IndividualUsage");
+            graph.WaitForConnection = new GameObject("WaitForConnection");
+            graph.WaitingForServerInstructions = new GameObject("WaitingForServerInstructions");
+            graph.WaitForConnectionNodeName = new GameObject("WaitForConnectionNodeName", typeof(UnityEngine.UI.Text));
+            graph.WaitForInstructionsNodeName = new GameObject("WaitForInstructionsNodeName", typeof(UnityEngine.UI.Text));
+            startup.SetActive(true);
+
+            new GameObject("Slides", typeof(UnityEngine.UI.Image), typeof(AudioSource), typeof(SlideShowUpdater));
+            var toggles = new GameObject("IndividualUsageToggles");
+            toggles.SetActive(false);
+            var transit = toggles.AddComponent<TransitToPAKIndividualUsage>();
+            transit.browserToggle = new GameObject("BrowserToggle").AddComponent<UnityEngine.UI.Toggle>();
+            transit.presentationToggle = new GameObject("PresentationToggle").AddComponent<UnityEngine.UI.Toggle>();
+            toggles.SetActive(true);
+
+            new GameObject("Client").AddComponent<ClientBehavior>();
         }
 
         void Frames(Func<bool> until)
@@ -110,13 +142,12 @@ namespace Daltalia.Tests
         }
 
         /// <summary>
-        /// Starts the client as the PAK scenes do: its component, and the startup graph's Idle.
+        /// The scene's startup graph sends the client to Idle; the client then connects and the server
+        /// accepts its version.
         /// </summary>
         void Connect()
         {
-            new GameObject("client").AddComponent<ClientBehavior>();
             client = RootContext.GetContainer().Resolve<ClientFSM>();
-            new uScriptAct_IdleState().Activate();
             Frames(() => sessions.Count > 0 && Received<Messages.CheckVersion>().Any());
             Send(new Messages.CheckVersionReply { CorrectVersion = true });
             Frames(() => Reported<ClientFSM.DoWork.WaitingForServerInstructions>(true));
@@ -132,10 +163,14 @@ namespace Daltalia.Tests
             Assert.Equal(Messages.CheckVersion.CurrentVersion, check.ClientVersion);
             Assert.True(ClientImplementation.IsActivated);
 
+            Assert.Equal("Node 7", GameObject.Find("WaitForConnectionNodeName").GetComponent<UnityEngine.UI.Text>().text);
+            Assert.Null(GameObject.Find("WaitForConnection"));
+
             Send(new Messages.SwitchToBlockedState());
             Frames(() => Reported<ClientFSM.DoWork.Blocked>(true));
             Assert.NotNull(client.GetActiveState<ClientFSM.DoWork.Blocked>());
             Assert.True(Reported<ClientFSM.DoWork.WaitingForServerInstructions>(false));
+            Assert.NotNull(GameObject.Find("BlackScreen"));
         }
     
         [Fact]
@@ -252,6 +287,60 @@ namespace Daltalia.Tests
 
             Assert.Equal("with data", Received<Messages.CallHandler>().Single().HandlerName);
             Assert.Equal(attachment, Session.LastBinaryData);
+        }
+    
+        static byte[] Png(int width, int height)
+        {
+            var data = new byte[24];
+            new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R' }.CopyTo(data, 0);
+            BitConverter.GetBytes(IPAddress.HostToNetworkOrder(width)).CopyTo(data, 16);
+            BitConverter.GetBytes(IPAddress.HostToNetworkOrder(height)).CopyTo(data, 20);
+            return data;
+        }
+
+        /// <summary>
+        /// A silent mono 8-bit WAV file of the given length at 1000 bytes a second.
+        /// </summary>
+        static byte[] Wav(float seconds)
+        {
+            var samples = (int)(seconds * 1000);
+            var data = new byte[44 + samples];
+            System.Text.Encoding.ASCII.GetBytes("RIFF").CopyTo(data, 0);
+            BitConverter.GetBytes(36 + samples).CopyTo(data, 4);
+            System.Text.Encoding.ASCII.GetBytes("WAVEfmt ").CopyTo(data, 8);
+            BitConverter.GetBytes(16).CopyTo(data, 16);
+            BitConverter.GetBytes((short)1).CopyTo(data, 20);
+            BitConverter.GetBytes((short)1).CopyTo(data, 22);
+            BitConverter.GetBytes(1000).CopyTo(data, 24);
+            BitConverter.GetBytes(1000).CopyTo(data, 28);
+            BitConverter.GetBytes((short)1).CopyTo(data, 32);
+            BitConverter.GetBytes((short)8).CopyTo(data, 34);
+            System.Text.Encoding.ASCII.GetBytes("data").CopyTo(data, 36);
+            BitConverter.GetBytes(samples).CopyTo(data, 40);
+            return data;
+        }
+
+        [Fact]
+        public void ThePresentationToggleShowsTheSlidesAndTheirAudioAdvancesTheShow()
+        {
+            Connect();
+            Frames(() => Reported<ClientFSM.DoWork.IndividualUsage.SiteBrowse>(true));
+            Directory.CreateDirectory("($persistent)/SyncTarget/Excursions/Default/ru");
+            File.WriteAllBytes("($persistent)/s1.png", Png(640, 480));
+            File.WriteAllBytes("($persistent)/s1.wav", Wav(0.5f));
+            File.WriteAllBytes("($persistent)/s2.png", Png(320, 200));
+            File.WriteAllText("($persistent)/SyncTarget/Excursions/Default/ru/Excursion.json",
+                "{ \"slideBlocks\": [ { \"slides\": [ { \"imageFileName\": \"($persistent)/s1.png\", \"audioFileName\": \"($persistent)/s1.wav\", \"time\": 100 }, " +
+                "{ \"imageFileName\": \"($persistent)/s2.png\", \"time\": 100 } ] } ] }");
+            var image = GameObject.Find("Slides").GetComponent<UnityEngine.UI.Image>();
+
+            GameObject.Find("PresentationToggle").GetComponent<UnityEngine.UI.Toggle>().isOn = true;
+            Frames(() => Reported<ClientFSM.DoWork.IndividualUsage.Presentation.SlideShow>(true));
+            Frames(() => image.sprite != null && image.sprite.texture.width == 640);
+
+            // The audio lasts half a second; its end moves the show on to the next slide.
+            Frames(() => image.sprite.texture.width == 320);
+            Assert.Equal(200, image.sprite.texture.height);
         }
     }
 }
