@@ -1,9 +1,6 @@
 using UnityEngine;
-using Daltalia.CameraMechanics.Events;
 using Daltalia.DependencyInjection;
-using Daltalia.Events;
 using Daltalia.Input;
-using Daltalia.Input.Events;
 
 /// <summary>
 /// Locks the cursor while any configured axis, key or button is active, and unlocks when all are

@@ -96,6 +96,7 @@ namespace UnityEngine
             Time.time = 0f;
             Time.deltaTime = 0f;
             Time.frameCount = 0;
+            Input.Reset();
         }
 
         internal static void RequestScene(string name)

@@ -35,6 +35,11 @@ namespace UnityEngine
             get { return this; }
         }
 
+        public Renderer renderer
+        {
+            get { return GetComponent<Renderer>(); }
+        }
+
         public bool activeSelf
         {
             get { return activeSelfValue; }
@@ -89,6 +94,16 @@ namespace UnityEngine
         public T[] GetComponents<T>()
         {
             return components.OfType<T>().ToArray();
+        }
+
+        public Component GetComponentInChildren(Type type)
+        {
+            return GetComponentsInChildren(type, false).FirstOrDefault();
+        }
+
+        public Component[] GetComponentsInChildren(Type type, bool includeInactive)
+        {
+            return GetComponentsInChildren<Component>(includeInactive).Where(type.IsInstanceOfType).ToArray();
         }
 
         public T GetComponentInChildren<T>()

@@ -4,5 +4,11 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public Material[] materials { get; set; } = new Material[0];
+
+        /// <summary>The first material.</summary>
+        public Material material
+        {
+            get { return materials[0]; }
+        }
     }
 }

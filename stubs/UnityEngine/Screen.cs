@@ -8,6 +8,8 @@ namespace UnityEngine
         public static int height { get; set; } = 1080;
 
         public static int sleepTimeout { get; set; }
+
+        public static bool lockCursor { get; set; }
     }
 
     public static class SleepTimeout

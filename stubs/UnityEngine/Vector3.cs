@@ -72,6 +72,11 @@ namespace UnityEngine
             }
         }
 
+        public void Normalize()
+        {
+            this = normalized;
+        }
+
         public static float Distance(Vector3 a, Vector3 b)
         {
             return (a - b).magnitude;

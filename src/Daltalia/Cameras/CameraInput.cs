@@ -3,8 +3,8 @@ using System;
 using System.Collections.Generic;
 using Daltalia.DependencyInjection;
 using Daltalia.Input;
-using Daltalia.Input.Axis;
-using Daltalia.Input.Keyboard;
+using static Daltalia.Input.Axis;
+using static Daltalia.Input.Keyboard;
 using KeyCode = UnityEngine.KeyCode;
 
 namespace Daltalia.Cameras

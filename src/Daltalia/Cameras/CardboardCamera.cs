@@ -1,7 +1,5 @@
 using UnityEngine;
-using Daltalia.Cameras.Events;
 using Daltalia.DependencyInjection;
-using Daltalia.Events;
 
 namespace Daltalia.Cameras 
 {

@@ -1,7 +1,5 @@
 using Daltalia.ActionsSystem;
 using UnityEngine;
-using Daltalia.Events;
-using Daltalia.CameraMechanics.Events;
 
 namespace Daltalia.Cameras 
 {

@@ -1,6 +1,6 @@
 using Daltalia.ActionsSystem;
 using Daltalia.DependencyInjection;
-using Daltalia.Input.Touches;
+using static Daltalia.Input.Touches;
 using UnityEngine;
 using System;
 using Touch = Daltalia.Input.Touches.Touch;
