@@ -107,9 +107,7 @@ namespace Daltalia.Input
                     /// </summary>
                     public void Subscribe(EventTarget target, string virtualButtonName, ButtonState mask)
                     {
-                        // The priority is looked up with the Axis.Event type, not this subsystem's
-                        // Event type.
-                        var priority = priorityManager.GetHandlerPriority<Axis.Event>(target);
+                        var priority = priorityManager.GetHandlerPriority<Event>(target);
                         subscribedHandlersMask[target] =  mask;
                         subscribedVirtualKeys.Subscribe(target, virtualButtonName, priority);
                     }

@@ -1,0 +1,216 @@
+using System.Collections.Generic;
+using Daltalia.ActionsSystem;
+using Daltalia.ApplicationStates;
+using Daltalia.Cameras;
+using Daltalia.DependencyInjection;
+using Daltalia.Input;
+using Daltalia.IO;
+using Daltalia.VirtualJoystick;
+using UnityEngine;
+using Xunit;
+
+namespace Daltalia.Tests
+{
+    public class InputTests : EngineTest
+    {
+        /// <summary>
+        /// Logs what it is sent; Early and Late differ only in their type, which their priority follows.
+        /// </summary>
+        public class Recorder : Axis.EventTarget, VirtualButtons.EventTarget, Keyboard.EventTarget, Mouse.EventTarget, Touches.EventTarget
+        {
+            public List<string> Log = new List<string>();
+            public bool Handles;
+
+            public void HandleEvent(Axis.Event ev) { Record(ev, ev.AxisName + " " + ev.Value); }
+            public void HandleEvent(VirtualButtons.Event ev) { Record(ev, ev.ButtonName + " " + ev.ButtonState); }
+            public void HandleEvent(Keyboard.Event ev) { Record(ev, ev.EventType + " " + ev.KeyCode); }
+            public void HandleEvent(Mouse.Event ev) { Record(ev, ev.EventType + " " + ev.EventFromButton + " " + ev.PressedButtons); }
+            public void HandleEvent(Touches.Event ev) { Record(ev, "finger " + ev.Touch.FingerId + " " + ev.Touch.Phase); }
+
+            private void Record(InputEventBase ev, string what)
+            {
+                Log.Add(GetType().Name + " " + what);
+                if (Handles)
+                    ev.MarkHandled();
+            }
+        }
+
+        public class Early : Recorder { }
+        public class Late : Recorder { }
+
+        [ActionHandler]
+        public class Steered
+        {
+            public readonly List<string> Calls = new List<string>();
+
+            [ActionHandler]
+            public void Turn(float value) { Calls.Add("Turn " + value); }
+
+            [ActionHandler("Boost")]
+            public void Fast(bool on) { Calls.Add("Boost " + on); }
+        }
+
+        public class SteeredKind : Steered { }
+
+        static InputSystem InputSystem()
+        {
+            return RootContext.GetContainer().Resolve<InputSystem>();
+        }
+
+        static void Frame()
+        {
+            EngineLoop.Step(0.02f);
+        }
+
+        [Fact]
+        public void InputReachesItsHandlersInPriorityOrder()
+        {
+            Directory.CreateDirectory("($builddata)");
+            File.WriteAllText("($builddata)/InputPriority.json", "{ \"Daltalia.Tests.InputTests+Late\": { \"Daltalia.Input.Axis+Event\": 1 }, \"Daltalia.Tests.InputTests+Early\": { \"Daltalia.Input.VirtualButtons+Event\": 2 } }");
+            var late = new Late();
+            var early = new Early { Log = late.Log };
+            InputSystem().Subscribe(late, "Horizontal");
+            InputSystem().Subscribe(early, "Horizontal");
+            InputSystem().Subscribe(early, "Fire1", VirtualButtons.ButtonState.Down);
+            InputSystem().Subscribe(late, "Fire1", VirtualButtons.ButtonState.Down);
+
+            UnityEngine.Input.SetAxis("Horizontal", 0.5f);
+            UnityEngine.Input.SetButton("Fire1", true);
+            Frame();
+
+            // No priority given is 0; the buttons' priorities are their own, not the axes'.
+            Assert.Equal(new[] { "Early Horizontal 0.5", "Late Horizontal 0.5", "Late Fire1 Down", "Early Fire1 Down" }, late.Log);
+            late.Log.Clear();
+            early.Handles = true;
+            Frame();
+            Assert.Equal(new[] { "Early Horizontal 0.5" }, late.Log);
+        }
+
+        [Fact]
+        public void ShippedAxisBindingMovesTheWalkCamera()
+        {
+            LocalizationTests.LoadBuiltScene("1");
+            WalkCamera walk;
+            UnityCamera orbit;
+            NavigationTests.LoadCameras(out walk, out orbit);
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+            var start = walk.Position;
+
+            UnityEngine.Input.SetAxis("Vertical", 1f);
+            EngineLoop.Step(0.1f);
+
+            // 2 units a second forward for 0.1 s; the motor's gravity moves it only down.
+            Assert.Equal(start.z + 0.2f, walk.Position.z, 4);
+            Assert.Equal(start.x, walk.Position.x, 4);
+        }
+
+        [Fact]
+        public void ShippedTouchBindingMovesTheVirtualJoystick()
+        {
+            LocalizationTests.LoadBuiltScene("1");
+            var go = new GameObject("VirtualJoystick");
+            go.SetActive(false);
+            var presenter = go.AddComponent<VirtualJoystickPresenter>();
+            presenter.VirtualJoystickSettings = new VirtualJoystickSettings();
+            go.SetActive(true);
+            // What the joystick's view (not in the sources) would give it.
+            var model = presenter.VirtualJoystickModel;
+            model.TouchRect = new Rect(0, 0, 200, 400);
+            model.Enabled = true;
+
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 3, position = new Vector2(100, 100), phase = TouchPhase.Began } };
+            Frame();
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 3, position = new Vector2(200, 100), phase = TouchPhase.Moved } };
+            Frame();
+
+            // 100 px over the rect's 200 px side is 0.5, less the 0.1 dead zone, times the 0.2 sensitivity.
+            Assert.True(model.HandleTouch);
+            Assert.Equal(0.08f, model.JoystickPosition.x, 4);
+            Assert.Equal(0f, model.JoystickPosition.y, 4);
+        }
+
+        [Fact]
+        public void AxesAndVirtualButtonsSendWhatTheirSubscriptionsAsk()
+        {
+            var eachFrame = new Early();
+            var whenChanged = new Late();
+            InputSystem().Subscribe(eachFrame, "Horizontal");
+            InputSystem().Subscribe(whenChanged, "Horizontal", Axis.SendMode.WhenChanged);
+            InputSystem().Subscribe(eachFrame, "Fire1", VirtualButtons.ButtonState.Down | VirtualButtons.ButtonState.Up);
+            InputSystem().Subscribe(whenChanged, "Fire1", VirtualButtons.ButtonState.Hold);
+
+            Frame();
+            UnityEngine.Input.SetAxis("Horizontal", 0.5f);
+            UnityEngine.Input.SetButton("Fire1", true);
+            Frame();
+            Frame();
+            UnityEngine.Input.SetAxis("Horizontal", 0f);
+            UnityEngine.Input.SetButton("Fire1", false);
+            Frame();
+
+            // Each frame skips a zero value, when changed sends the change back to zero too.
+            Assert.Equal(new[] { "Early Horizontal 0.5", "Early Fire1 Down", "Early Horizontal 0.5", "Early Fire1 Up" }, eachFrame.Log);
+            Assert.Equal(new[] { "Late Horizontal 0.5", "Late Fire1 Hold", "Late Fire1 Hold", "Late Horizontal 0" }, whenChanged.Log);
+
+            InputSystem().UnsubscribeAll(eachFrame);
+            UnityEngine.Input.SetAxis("Horizontal", 1f);
+            Frame();
+            Assert.Equal(4, eachFrame.Log.Count);
+        }
+
+        [Fact]
+        public void KeysMouseAndTouchesReachTheirSubscribers()
+        {
+            var keys = new Early();
+            var mouse = new Late();
+            var finger = new Recorder();
+            InputSystem().Subscribe((Keyboard.EventTarget)keys, KeyCode.Escape);
+            InputSystem().Subscribe((Mouse.EventTarget)mouse);
+            InputSystem().Subscribe(finger, 1);
+
+            UnityEngine.Input.SetKey("escape", true);
+            UnityEngine.Input.mousePosition = new Vector3(10, 20, 0);
+            UnityEngine.Input.SetMouseButton(0, true);
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 0, phase = TouchPhase.Began }, new UnityEngine.Touch { fingerId = 1, phase = TouchPhase.Began } };
+            Frame();
+            UnityEngine.Input.SetKey("escape", false);
+            UnityEngine.Input.SetMouseButton(0, false);
+            UnityEngine.Input.SetAxis("Mouse ScrollWheel", 0.1f);
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 1, phase = TouchPhase.Ended } };
+            Frame();
+
+            Assert.Equal(new[] { "Early KeyDown Escape", "Early KeyUp Escape" }, keys.Log);
+            Assert.Equal(new[] { "Late MouseMove None None", "Late MouseButtonDown Left Left", "Late MouseWheel None Left", "Late MouseButtonHold Left None", "Late MouseButtonUp Left None" }, mouse.Log);
+            Assert.Equal(new[] { "Recorder finger 1 Began", "Recorder finger 1 Ended" }, finger.Log);
+        }
+
+        [Fact]
+        public void BindingsInvokeTheActionsOfSubscribedInstances()
+        {
+            Directory.CreateDirectory("($builddata)/ActionsBindings");
+            var type = "Daltalia.Tests.InputTests+Steered, Daltalia.Tests";
+            File.WriteAllText("($builddata)/ActionsBindings/AxisActionBinding.json", "{ \"g\": [ { \"axisName\": \"Horizontal\", \"sendEachFrame\": false, \"typeName\": \"" + type + "\", \"actionName\": \"Turn\" }, { \"axisName\": \"Horizontal\", \"typeName\": \"" + type + "\", \"actionName\": \"Missing\" } ] }");
+            File.WriteAllText("($builddata)/ActionsBindings/VirtualButtonActionBinding.json", "{ \"g\": [ { \"buttonName\": \"Fire3\", \"eventType\": \"UpDown\", \"typeName\": \"" + type + "\", \"actionName\": \"Boost\" } ] }");
+            var actions = RootContext.GetContainer().Resolve<ActionsManager>();
+            var steered = new SteeredKind();
+            actions.Subscribe(steered);
+
+            UnityEngine.Input.SetAxis("Horizontal", 0.5f);
+            UnityEngine.Input.SetButton("Fire3", true);
+            Frame();
+            Frame();
+            UnityEngine.Input.SetAxis("Horizontal", 0.25f);
+            UnityEngine.Input.SetButton("Fire3", false);
+            Frame();
+            actions.Unsubscribe(steered);
+            UnityEngine.Input.SetAxis("Horizontal", 1f);
+            Frame();
+
+            // The binding to an action that is not there is skipped; an unchanged axis is not sent again.
+            Assert.Equal(new[] { "Turn 0.5", "Boost True", "Turn 0.25", "Boost False" }, steered.Calls);
+            Assert.Same(actions.FindAction(typeof(Steered), "Turn"), actions.FindAction(typeof(SteeredKind), "Turn").BaseAction);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Linq;
+using Daltalia.ApplicationStates;
+using Daltalia.Cameras;
+using Daltalia.DependencyInjection;
+using Daltalia.FSM;
+using UnityEngine;
+using Xunit;
+
+namespace Daltalia.Tests
+{
+    public class NavigationTests : EngineTest
+    {
+        /// <summary>
+        /// A camera as a scene holds it: an object with the camera component and a child with the engine's Camera.
+        /// </summary>
+        internal static T AddCamera<T>(GameObject rig, string name) where T : UnityCamera
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(rig.transform, false);
+            new GameObject("Camera", typeof(Camera)).transform.SetParent(go.transform, false);
+            return go.AddComponent<T>();
+        }
+
+        /// <summary>
+        /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
+        /// </summary>
+        internal static void LoadCameras(out WalkCamera walk, out UnityCamera orbit)
+        {
+            var rig = new GameObject("Cameras");
+            rig.SetActive(false);
+            walk = AddCamera<WalkCamera>(rig, "WalkCamera");
+            orbit = AddCamera<UnityCamera>(rig, "OrbitViewCamera");
+            rig.AddComponent<UnityCameraRegistrator>().initialCamera = orbit;
+            rig.SetActive(true);
+            EngineLoop.Step(0.02f);
+        }
+
+        [Fact]
+        public void WalkAndOrbitViewTakeTheirCameras()
+        {
+            WalkCamera walk;
+            UnityCamera orbit;
+            LoadCameras(out walk, out orbit);
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            var cameras = RootContext.GetContainer().Resolve<CameraManager>();
+            var activated = new List<State>();
+            var deactivated = new List<State>();
+            fsm.OnStateActivated += activated.Add;
+            fsm.OnStateDeactivated += deactivated.Add;
+            Assert.Same(orbit, cameras.ActiveCamera);
+            orbit.Teleport(new Vector3(1, 2, 3), Quaternion.Euler(0, 90, 0));
+
+            // As the graphs do: Navigation first (its empty mode), then the mode.
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+
+            Assert.Same(walk, cameras.ActiveCamera);
+            Assert.True(walk.gameObject.activeSelf && !orbit.gameObject.activeSelf);
+            // Walk takes over the pose of the camera it replaces.
+            Assert.True(walk.Position == new Vector3(1, 2, 3) && walk.Rotation == Quaternion.Euler(0, 90, 0));
+            Assert.Equal(new[] { typeof(ApplicationFSM.Navigation), typeof(ApplicationFSM.Navigation.Empty), typeof(ApplicationFSM.Navigation.Walk) }, activated.Select(s => s.GetType()));
+            Assert.Equal(new[] { typeof(ApplicationFSM.Start), typeof(ApplicationFSM.Navigation.Empty) }, deactivated.Select(s => s.GetType()));
+
+            walk.Teleport(new Vector3(5, 2, 3), Quaternion.identity);
+            fsm.Transit<ApplicationFSM.OrbitView>(orbit);
+
+            // The orbit view keeps its own pose.
+            Assert.Same(orbit, cameras.ActiveCamera);
+            Assert.True(orbit.gameObject.activeSelf && !walk.gameObject.activeSelf);
+            Assert.True(orbit.Position == new Vector3(1, 2, 3));
+            Assert.IsType<ApplicationFSM.Navigation.Walk>(deactivated.Last());
+            Assert.IsType<ApplicationFSM.OrbitView>(activated.Last());
+            Assert.Equal(new[] { typeof(ApplicationFSM.Navigation), typeof(ApplicationFSM.OrbitView) }, fsm.ActiveStates.Select(s => s.GetType()));
+        }
+    }
+}
