@@ -15,8 +15,6 @@ namespace Daltalia.Tests
         public void MapModeTakesTheCameraAndIsGivenBackOnReEntry()
         {
             var container = RootContext.GetContainer();
-            // What Interactive3DMapStateModule registers; that module waits for the cameras' TopViewCameraModule.
-            container.RegisterType<ApplicationFSM.Interactive3DMap>();
             var fsm = container.Resolve<ApplicationFSM>();
             var cameras = container.Resolve<CameraManager>();
             var user = new StartTests.TestCamera { Position = new Vector3(3, 1.7f, 8) };

@@ -92,7 +92,8 @@ namespace Daltalia.Tests
             LocalizationTests.LoadBuiltScene("1");
             WalkCamera walk;
             UnityCamera orbit;
-            NavigationTests.LoadCameras(out walk, out orbit);
+            CardboardCamera cardboard;
+            NavigationTests.LoadCameras(out walk, out orbit, out cardboard);
             var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
             fsm.Transit<ApplicationFSM.Navigation>(false);
             fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
@@ -211,6 +212,49 @@ namespace Daltalia.Tests
             // The binding to an action that is not there is skipped; an unchanged axis is not sent again.
             Assert.Equal(new[] { "Turn 0.5", "Boost True", "Turn 0.25", "Boost False" }, steered.Calls);
             Assert.Same(actions.FindAction(typeof(Steered), "Turn"), actions.FindAction(typeof(SteeredKind), "Turn").BaseAction);
+        }
+
+        [Fact]
+        public void ActiveInputLocksTheCursor()
+        {
+            var go = new GameObject("CursorLocker");
+            go.SetActive(false);
+            var locker = go.AddComponent<InputEventCursorLocker>();
+            NavigationTests.Set(locker, "axes", new[] { "Mouse X" });
+            NavigationTests.Set(locker, "keys", new string[0]);
+            NavigationTests.Set(locker, "buttons", new[] { "Fire1" });
+            go.SetActive(true);
+            var cursor = RootContext.GetContainer().Resolve<CursorLocker>();
+            cursor.Activate();
+
+            UnityEngine.Input.SetAxis("Mouse X", 0.5f);
+            Frame();
+            Assert.True(cursor.CursorLocked && Screen.lockCursor);
+
+            // A drift under the idle threshold counts as no input.
+            UnityEngine.Input.SetAxis("Mouse X", 0.001f);
+            Frame();
+            Assert.False(cursor.CursorLocked || Screen.lockCursor);
+        }
+
+        [Fact]
+        public void CameraInputTakesAxesOnlyWhileTheCursorIsLocked()
+        {
+            var cameraInput = RootContext.GetContainer().Resolve<CameraInput>();
+            var cursor = RootContext.GetContainer().Resolve<CursorLocker>();
+            var turns = new List<float>();
+            cameraInput.AddAxisHandler("Mouse X", turns.Add);
+            cameraInput.Activate();
+
+            UnityEngine.Input.SetAxis("Mouse X", 0.5f);
+            Frame();
+            cursor.Lock();
+            Frame();
+            cursor.Unlock();
+            Frame();
+
+            Assert.Equal(new[] { 0.5f }, turns);
+            cameraInput.Deactivate();
         }
     }
 }

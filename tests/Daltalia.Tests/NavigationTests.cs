@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Daltalia.ApplicationStates;
 using Daltalia.Cameras;
 using Daltalia.DependencyInjection;
@@ -23,17 +25,45 @@ namespace Daltalia.Tests
         }
 
         /// <summary>
-        /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
+        /// The scene's cameras under their registrator, the orbit view camera first active (the Cardboard camera's
+        /// head carries the VR rig's camera); a frame runs their Start.
         /// </summary>
-        internal static void LoadCameras(out WalkCamera walk, out UnityCamera orbit)
+        internal static void LoadCameras(out WalkCamera walk, out UnityCamera orbit, out CardboardCamera cardboard)
         {
             var rig = new GameObject("Cameras");
             rig.SetActive(false);
             walk = AddCamera<WalkCamera>(rig, "WalkCamera");
             orbit = AddCamera<UnityCamera>(rig, "OrbitViewCamera");
+            var go = new GameObject("CardboardCamera");
+            go.transform.SetParent(rig.transform, false);
+            new GameObject("Head", typeof(Camera), typeof(VRCamera)).transform.SetParent(go.transform, false);
+            cardboard = go.AddComponent<CardboardCamera>();
             rig.AddComponent<UnityCameraRegistrator>().initialCamera = orbit;
             rig.SetActive(true);
             EngineLoop.Step(0.02f);
+        }
+
+        /// <summary>
+        /// A serialized array of a component's private entry type, as a scene gives it: each entry's fields in order.
+        /// </summary>
+        internal static void SetStates(Component component, params object[][] entries)
+        {
+            var entryType = component.GetType().GetNestedType("StateObjectsInfo", BindingFlags.NonPublic);
+            var states = Array.CreateInstance(entryType, entries.Length);
+            for (var i = 0; i < entries.Length; i++)
+            {
+                var entry = Activator.CreateInstance(entryType, true);
+                var fields = entryType.GetFields();
+                for (var j = 0; j < fields.Length; j++)
+                    fields[j].SetValue(entry, entries[i][j]);
+                states.SetValue(entry, i);
+            }
+            Set(component, "states", states);
+        }
+
+        internal static void Set(object component, string field, object value)
+        {
+            component.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(component, value);
         }
 
         [Fact]
@@ -41,7 +71,8 @@ namespace Daltalia.Tests
         {
             WalkCamera walk;
             UnityCamera orbit;
-            LoadCameras(out walk, out orbit);
+            CardboardCamera cardboard;
+            LoadCameras(out walk, out orbit, out cardboard);
             var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
             var cameras = RootContext.GetContainer().Resolve<CameraManager>();
             var activated = new List<State>();
@@ -72,6 +103,69 @@ namespace Daltalia.Tests
             Assert.IsType<ApplicationFSM.Navigation.Walk>(deactivated.Last());
             Assert.IsType<ApplicationFSM.OrbitView>(activated.Last());
             Assert.Equal(new[] { typeof(ApplicationFSM.Navigation), typeof(ApplicationFSM.OrbitView) }, fsm.ActiveStates.Select(s => s.GetType()));
+        }
+
+        [Fact]
+        public void NavigationGivesBackItsCameraAndCardboardLeavesNoRoll()
+        {
+            WalkCamera walk;
+            UnityCamera orbit;
+            CardboardCamera cardboard;
+            LoadCameras(out walk, out orbit, out cardboard);
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            var cameras = RootContext.GetContainer().Resolve<CameraManager>();
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+            fsm.Transit<ApplicationFSM.Interactive3DMap>(walk);
+            fsm.Transit<ApplicationFSM.Navigation>(true);
+            Assert.Same(orbit, cameras.ActiveCamera);
+
+            orbit.Teleport(new Vector3(1, 2, 3), Quaternion.Euler(10, 30, 20));
+            fsm.Transit<ApplicationFSM.Navigation.Cardboard>(cardboard);
+
+            Assert.Same(cardboard, cameras.ActiveCamera);
+            Assert.True(cardboard.Position == new Vector3(1, 2, 3) && cardboard.Rotation == Quaternion.Euler(10, 30, 20));
+            Assert.Equal(30f, cardboard.GetComponentInChildren<VRCamera>().RotationY, 3);
+
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+
+            // The head's view direction stays, its roll does not.
+            Assert.True(walk.Position == new Vector3(1, 2, 3));
+            Assert.True(walk.Rotation == Quaternion.LookRotation(Quaternion.Euler(10, 30, 20) * Vector3.forward));
+        }
+
+        [Fact]
+        public void CardboardModeSwitchesTheSceneObjectsAndTreeDistance()
+        {
+            WalkCamera walk;
+            UnityCamera orbit;
+            CardboardCamera cardboard;
+            LoadCameras(out walk, out orbit, out cardboard);
+            var desktopUI = new GameObject("DesktopUI");
+            var cardboardUI = new GameObject("CardboardUI");
+            cardboardUI.SetActive(false);
+            var terrain = new GameObject("Terrain").AddComponent<Terrain>();
+            var handlers = new GameObject("StateHandlers");
+            handlers.SetActive(false);
+            SetStates(handlers.AddComponent<ApplicationStateSwitchHandlerComponent>(),
+                new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardUI }, new[] { desktopUI } },
+                new object[] { ApplicationStateType.Default, new GameObject[0], new GameObject[0] });
+            SetStates(handlers.AddComponent<ApplicationStateTerrainControlHandler>(),
+                new object[] { ApplicationStateType.NavigationCardboard, 10f },
+                new object[] { ApplicationStateType.Default, 50f });
+            handlers.SetActive(true);
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+
+            fsm.Transit<ApplicationFSM.Navigation.Cardboard>(cardboard);
+
+            Assert.True(cardboardUI.activeSelf && !desktopUI.activeSelf);
+            Assert.Equal(10f, terrain.treeBillboardDistance);
+            Assert.Equal(ApplicationStateType.NavigationCardboard, RootContext.GetContainer().Resolve<ApplicationStateSwitchHandler>().StateType);
+
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+
+            Assert.True(!cardboardUI.activeSelf && desktopUI.activeSelf);
+            Assert.Equal(50f, terrain.treeBillboardDistance);
         }
     }
 }
