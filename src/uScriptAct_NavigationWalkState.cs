@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 using Daltalia.ApplicationStates;
-using Daltalia.ApplicationStates.ApplicationFSM.Navigation;
+using static Daltalia.ApplicationStates.ApplicationFSM.Navigation;
 using Daltalia.FSM;
 
 [FriendlyName("Navigation Walk State", "")]

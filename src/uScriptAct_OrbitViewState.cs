@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 using Daltalia.ApplicationStates;
-using Daltalia.ApplicationStates.ApplicationFSM;
+using static Daltalia.ApplicationStates.ApplicationFSM;
 using Daltalia.Cameras;
 using Daltalia.FSM;
 
