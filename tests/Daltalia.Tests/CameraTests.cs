@@ -83,5 +83,20 @@ namespace Daltalia.Tests
             Assert.True(aligner.transform.position == new Vector3(3, 2, 3));
             Assert.True(aligner.transform.rotation == eye.transform.rotation);
         }
+
+        [Fact]
+        public void TourCameraTakesTheViewWhenEnabled()
+        {
+            var cameras = RootContext.GetContainer().Resolve<CameraManager>();
+            var user = new StartTests.TestCamera();
+            cameras.ActiveCamera = user;
+
+            var tour = new GameObject("TourCamera").AddComponent<VirtualTourCamera>();
+
+            Assert.Same(tour, cameras.ActiveCamera);
+            Assert.False(user.Active);
+            cameras.ActiveCamera = user;
+            Assert.False(tour.gameObject.activeSelf);
+        }
     }
 }
