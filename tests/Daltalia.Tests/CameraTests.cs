@@ -69,6 +69,23 @@ namespace Daltalia.Tests
         }
 
         [Fact]
+        public void InterfaceFadesWithTheActiveCamerasDistanceAndKeepsItsColours()
+        {
+            RootContext.GetContainer().Resolve<CameraManager>().ActiveCamera = new StartTests.TestCamera { Position = new Vector3(0, 0, 500) };
+            var go = new GameObject("Label");
+            go.SetActive(false);
+            var text = new GameObject("Text").AddComponent<UnityEngine.UI.Text>();
+            text.transform.SetParent(go.transform, false);
+            text.color = new Color(1, 0, 0, 1);
+            go.AddComponent<CameraFadeImageUI>();
+            go.SetActive(true);
+
+            EngineLoop.Step(0.02f);
+
+            Assert.True(text.color == new Color(1, 0, 0, 0));
+        }
+
+        [Fact]
         public void AlignerStaysInFrontOfItsCamera()
         {
             var eye = new GameObject("Eye", typeof(Camera));

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Daltalia;
 using Daltalia.ActionsSystem;
 using Daltalia.ApplicationStates;
 using Daltalia.Cameras;
@@ -255,6 +256,55 @@ namespace Daltalia.Tests
 
             Assert.Equal(new[] { 0.5f }, turns);
             cameraInput.Deactivate();
+        }
+
+        [Fact]
+        public void MouseButtonNodeRaisesOnlyItsEvent()
+        {
+            var node = new uScriptAct_InputSystemMouseButtonEvent();
+            var events = 0;
+            node.OnEvent += (sender, args) => events++;
+            node.Activate(uScriptAct_InputSystemMouseButtonEvent.EventType.MouseUp, uScriptAct_InputSystemMouseButtonEvent.Button.Right);
+
+            UnityEngine.Input.SetMouseButton(0, true);
+            UnityEngine.Input.SetMouseButton(1, true);
+            Frame();
+            Assert.Equal(0, events);
+            UnityEngine.Input.SetMouseButton(0, false);
+            UnityEngine.Input.SetMouseButton(1, false);
+            Frame();
+            Assert.Equal(1, events);
+
+            node.Deactivate(uScriptAct_InputSystemMouseButtonEvent.EventType.MouseUp, uScriptAct_InputSystemMouseButtonEvent.Button.Right);
+            UnityEngine.Input.SetMouseButton(1, true);
+            Frame();
+            UnityEngine.Input.SetMouseButton(1, false);
+            Frame();
+            Assert.Equal(1, events);
+        }
+
+        [Fact]
+        public void TwoFingerNodesReportRotationAndZoom()
+        {
+            Directory.CreateDirectory("($builddata)/ActionsBindings");
+            File.WriteAllText("($builddata)/ActionsBindings/RawTouchActionBinding.json", "{ \"g\": [ { \"typeName\": \"Daltalia.uScript_HandleFreeTouchRotate\", \"actionName\": \"OnToucheEvent\", \"priority\": 0 }, { \"typeName\": \"Daltalia.uScript_HandleFreeTouchZoom\", \"actionName\": \"OnToucheEvent\", \"priority\": 1 } ] }");
+            var go = new GameObject("Gestures");
+            var rotate = go.AddComponent<uScript_HandleFreeTouchRotate>();
+            var zoom = go.AddComponent<uScript_HandleFreeTouchZoom>();
+            var angles = new List<float>();
+            var zooms = new List<float>();
+            rotate.OnTouchBegin += (sender, args) => angles.Add(args.Angle);
+            rotate.OnTouchMove += (sender, args) => angles.Add(args.Angle);
+            zoom.OnTouchMove += (sender, args) => zooms.Add(args.Zoom);
+
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 0, position = new Vector2(0, 0), phase = TouchPhase.Began }, new UnityEngine.Touch { fingerId = 1, position = new Vector2(100, 0), phase = TouchPhase.Began } };
+            Frame();
+            // The second finger turns a quarter about the first and moves twice as far from it.
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 1, position = new Vector2(0, 200), phase = TouchPhase.Moved } };
+            Frame();
+
+            Assert.Equal(new[] { 0f, 90f }, angles);
+            Assert.Equal(new[] { 2f }, zooms);
         }
     }
 }
