@@ -1,7 +1,7 @@
 using UnityEngine;
 using Daltalia.DependencyInjection;
 using Daltalia.Input;
-using Daltalia.Input.Mouse;
+using static Daltalia.Input.Mouse;
 using UnityEngine.UI;
 
 /// <summary>

@@ -1,10 +1,9 @@
 using System;
 using UnityEngine;
 using Daltalia.Cameras;
-using Daltalia.Cameras.Events;
 using Daltalia.DependencyInjection;
 using Daltalia.Input;
-using Daltalia.Input.Mouse;
+using static Daltalia.Input.Mouse;
 
 namespace Daltalia.Camearas {
 	/// <summary>
