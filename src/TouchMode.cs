@@ -30,7 +30,7 @@ public static class TouchMode
         set
         {
             isAllreadyChecked = true;
-            isTouchMode = true;
+            isTouchMode = value;
         }
     }
 }

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Daltalia;
 using Daltalia.ActionsSystem;
 using Daltalia.ApplicationStates;
 using Daltalia.Cameras;
 using Daltalia.DependencyInjection;
 using Daltalia.Input;
+using Daltalia.QuavaRel.Client;
 using Daltalia.IO;
 using Daltalia.VirtualJoystick;
 using UnityEngine;
@@ -305,6 +307,28 @@ namespace Daltalia.Tests
 
             Assert.Equal(new[] { 0f, 90f }, angles);
             Assert.Equal(new[] { 2f }, zooms);
+        }
+
+        [Fact]
+        public void TouchModeChoosesWhereTheSwitcherPutsItsObject()
+        {
+            // As in a run where the exhibition client has not started (it forces touch mode); a test before may have started it.
+            typeof(ClientImplementation).GetField("isActivated", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            var defaultParent = new GameObject("Default").transform;
+            var touchParent = new GameObject("Touch").transform;
+            foreach (var touch in new[] { true, false })
+            {
+                TouchMode.IsTouch = touch;
+                var obj = new GameObject("Panel");
+                var switcher = new GameObject("Switcher").AddComponent<TouchModeChangeParentSwitcher>();
+                switcher.obj = obj;
+                switcher.parentInDefault = defaultParent;
+                switcher.parentInTouch = touchParent;
+
+                Frame();
+
+                Assert.Same(touch ? touchParent : defaultParent, obj.transform.parent);
+            }
         }
     }
 }
