@@ -1,6 +1,5 @@
 using System;
 
-using FriendlyName = uScriptAttributes.FriendlyName;
 
 [FriendlyName("Get Touch Mode", "")]
 [NodePath("Actions/TouchMode")]

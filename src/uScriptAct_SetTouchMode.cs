@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using FriendlyName = uScriptAttributes.FriendlyName;
 
 [NodePath("Actions/TouchMode")]
 [FriendlyName("Set Touch Mode", "")]

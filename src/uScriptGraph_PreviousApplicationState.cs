@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object; // prevent ambiguous reference error with uScript and System.Object
-using JsonFx.Json;
 // uScript Event Node Namespaces
 
 [FriendlyNameAttribute("Untitled", "")]

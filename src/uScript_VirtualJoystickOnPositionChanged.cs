@@ -1,6 +1,5 @@
 using System;
 using Daltalia.VirtualJoystick;
-using FriendlyName = uScriptAttributes.FriendlyName;
 
 [FriendlyName("Virtual Joystick Events", "")]
 [NodePath("Events/VirtualJoystick")]

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Daltalia.DependencyInjection;
 using Daltalia.VirtualTours;
-using FriendlyName = uScriptAttributes.FriendlyName;
 
 [NodePath("Events/Virtual Tour")]
 [FriendlyName("Change Current Secuence Event", "")]

@@ -54,21 +54,10 @@ public class DrivenAttribute : Attribute
 }
 
 /// <summary>
-/// The same attributes under the names that some nodes import them by.
+/// The same attribute under the name that a node puts it by.
 /// </summary>
 public static class uScriptAttributes
 {
-    public class FriendlyName : FriendlyNameAttribute
-    {
-        public FriendlyName(string name) : base(name)
-        {
-        }
-
-        public FriendlyName(string name, string description) : base(name, description)
-        {
-        }
-    }
-
     public class Driven : DrivenAttribute
     {
     }

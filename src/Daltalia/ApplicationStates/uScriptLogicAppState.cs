@@ -1,5 +1,4 @@
 using System;
-using JsonFx.Json;
 using Daltalia.DependencyInjection;
 using Daltalia.FSM;
 using Daltalia.Networking;
