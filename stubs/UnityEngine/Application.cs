@@ -45,7 +45,30 @@ namespace UnityEngine
 
         public static void LoadLevel(string name)
         {
-            EngineLoop.RequestScene(name);
+            EngineLoop.RequestScene(name, false);
+        }
+
+        /// <summary>
+        /// Loads the scene over the next frames; null, with an error, for a scene the table doesn't hold.
+        /// </summary>
+        public static AsyncOperation LoadLevelAsync(string name)
+        {
+            if (!EngineLoop.Scenes.ContainsKey(name))
+            {
+                Debug.LogError("Scene '" + name + "' couldn't be loaded: it is not in the scene table");
+                return null;
+            }
+            return EngineLoop.RequestScene(name, true);
+        }
+
+        public static AsyncOperation LoadLevelAsync(int index)
+        {
+            if (index < 0 || index >= EngineLoop.Scenes.Count)
+            {
+                Debug.LogError("Scene " + index + " couldn't be loaded: it is not in the scene table");
+                return null;
+            }
+            return LoadLevelAsync(EngineLoop.Scenes.GetAt(index).Key);
         }
 
         public static void OpenURL(string url)

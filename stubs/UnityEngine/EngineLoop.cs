@@ -18,6 +18,7 @@ namespace UnityEngine
         static readonly List<KeyValuePair<float, Object>> destroyQueue = new List<KeyValuePair<float, Object>>();
         static readonly Dictionary<Type, Dictionary<string, MethodInfo>> messages = new Dictionary<Type, Dictionary<string, MethodInfo>>();
         static string pendingScene;
+        static AsyncOperation pendingLoad;
         static bool quitSent;
 
         /// <summary>The scenes the host can load: each builds its objects, as the engine reads them from a scene file.</summary>
@@ -46,11 +47,18 @@ namespace UnityEngine
                 destroyQueue.Remove(entry);
                 DestroyNow(entry.Value);
             }
-            if (pendingScene != null)
+            if (pendingScene != null && pendingLoad.progress < 0.9f)
+            {
+                pendingLoad.progress += 0.3f;
+            }
+            else if (pendingScene != null)
             {
                 var name = pendingScene;
+                var load = pendingLoad;
                 pendingScene = null;
                 LoadScene(name);
+                load.progress = 1f;
+                load.isDone = true;
             }
             if (QuitRequested && !quitSent)
             {
@@ -99,9 +107,15 @@ namespace UnityEngine
             Input.Reset();
         }
 
-        internal static void RequestScene(string name)
+        /// <summary>
+        /// An asynchronous load reports its progress over three frames before the scene is loaded at
+        /// the end of the fourth; a plain load happens at the end of this frame.
+        /// </summary>
+        internal static AsyncOperation RequestScene(string name, bool async)
         {
             pendingScene = name;
+            pendingLoad = new AsyncOperation { progress = async ? 0f : 0.9f };
+            return pendingLoad;
         }
 
         internal static void RequestQuit()

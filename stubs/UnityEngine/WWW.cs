@@ -58,6 +58,11 @@ namespace UnityEngine
             get { return download.IsCompletedSuccessfully ? download.Result : new byte[0]; }
         }
 
+        public AssetBundle assetBundle
+        {
+            get { return new AssetBundle { bytes = bytes }; }
+        }
+
         /// <summary>
         /// A clip of a WAV (PCM) download, its length from the header; null for other data, which
         /// the stand-in cannot decode.

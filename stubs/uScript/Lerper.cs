@@ -71,8 +71,10 @@ public class uScript_Lerper
             Finished = false;
             return false;
         }
+        // The last frame both interpolates, to the end value, and finishes: graphs take the value
+        // from Interpolating only.
         Finished = t >= 1f;
-        Interpolating = !Finished;
+        Interpolating = true;
         running = !Finished;
         if (smooth)
         {

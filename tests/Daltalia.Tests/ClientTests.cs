@@ -66,8 +66,12 @@ namespace Daltalia.Tests
                 return session;
             });
             server.Listen(IPAddress.Loopback, ClientSettingsFile.Port);
-            EngineLoop.Scenes["PAK_ClientScene_scene"] = PakScene;
+            EngineLoop.Scenes["PAK_ClientScene_scene"] = Scenes.PakClientScene;
             EngineLoop.LoadScene("PAK_ClientScene_scene");
+            // The PAK start screen's client object, kept across scene loads.
+            var client = new GameObject("Client");
+            UnityEngine.Object.DontDestroyOnLoad(client);
+            client.AddComponent<ClientBehavior>();
         }
 
         public override void Dispose()
@@ -78,45 +82,6 @@ namespace Daltalia.Tests
                 session.Close();
             server.Stop();
             base.Dispose();
-        }
-
-        /// <summary>
-        /// The PAK client's scene: the build data, the startup graph with its screens, the slide show
-        /// and the individual usage toggles, and the object that starts the client.
-        /// </summary>
-        static void PakScene()
-        {
-            var storage = new GameObject("_StoragePersistentData");
-            storage.SetActive(false);
-            var data = storage.AddComponent<Daltalia.IO.Tools.StoragePersistentData>();
-            data.TextAsset = Daltalia.IO.Tools.StoragePersistentData.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
-            data.TimeStamp = "1";
-            storage.SetActive(true);
-            new GameObject("PAK_Root");
-            new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
-
-            var startup = new GameObject("PAK_Startup");
-            startup.SetActive(false);
-            var graph = startup.AddComponent<uScript_GraphHost<uScriptGraph_PAK_Startup>>().Graph;
-            graph.BlackScreen = new GameObject("BlackScreen");
-            graph.ExcursionWithGuide = new GameObject("ExcursionWithGuide");
-            graph.ExcursionWithoutGuide = new GameObject("ExcursionWithoutGuide");
-            graph.IndividualUsage = new GameObject("IndividualUsage");
-            graph.WaitForConnection = new GameObject("WaitForConnection");
-            graph.WaitingForServerInstructions = new GameObject("WaitingForServerInstructions");
-            graph.WaitForConnectionNodeName = new GameObject("WaitForConnectionNodeName", typeof(UnityEngine.UI.Text));
-            graph.WaitForInstructionsNodeName = new GameObject("WaitForInstructionsNodeName", typeof(UnityEngine.UI.Text));
-            startup.SetActive(true);
-
-            new GameObject("Slides", typeof(UnityEngine.UI.Image), typeof(AudioSource), typeof(SlideShowUpdater));
-            var toggles = new GameObject("IndividualUsageToggles");
-            toggles.SetActive(false);
-            var transit = toggles.AddComponent<TransitToPAKIndividualUsage>();
-            transit.browserToggle = new GameObject("BrowserToggle").AddComponent<UnityEngine.UI.Toggle>();
-            transit.presentationToggle = new GameObject("PresentationToggle").AddComponent<UnityEngine.UI.Toggle>();
-            toggles.SetActive(true);
-
-            new GameObject("Client").AddComponent<ClientBehavior>();
         }
 
         void Frames(Func<bool> until)

@@ -17,7 +17,6 @@ namespace Daltalia.Tests
         {
             EngineLoop.Reset();
             Application.persistentDataPath = Path.Combine(Root, "persistent");
-            Application.streamingAssetsPath = Path.Combine(Root, "streaming");
             Application.temporaryCachePath = Path.Combine(Root, "temp");
         }
 

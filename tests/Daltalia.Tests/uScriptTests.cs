@@ -114,7 +114,7 @@ namespace Daltalia.Tests
             EngineLoop.Step(1f);
             Assert.True(fade.Driven(out alpha));
             Assert.True(fade.Finished);
-            Assert.False(fade.Interpolating);
+            Assert.True(fade.Interpolating);
             Assert.Equal(0.3f, alpha);
             Assert.False(fade.Driven(out alpha));
             Assert.False(fade.Finished);
