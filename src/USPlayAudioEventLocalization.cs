@@ -2,7 +2,7 @@ using System.Linq;
 using Daltalia;
 using Daltalia.DependencyInjection;
 using Daltalia.Localization;
-using Daltalia.QuavaRel;
+using Client = Daltalia.QuavaRel.Client;
 using UnityEngine;
 
 /// <summary>

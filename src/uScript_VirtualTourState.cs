@@ -1,8 +1,8 @@
 using UnityEngine;
 
 using Daltalia.ApplicationStates;
-using Daltalia.ApplicationStates.ApplicationFSM;
-using Daltalia.ApplicationStates.ApplicationFSM.VirtualTourState;
+using static Daltalia.ApplicationStates.ApplicationFSM;
+using static Daltalia.ApplicationStates.ApplicationFSM.VirtualTourState;
 using Daltalia.FSM;
 
 [NodePath("Actions/AppState/Virtual Tour")]

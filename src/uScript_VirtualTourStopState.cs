@@ -1,7 +1,7 @@
 using UnityEngine;
 
 using Daltalia.ApplicationStates;
-using Daltalia.ApplicationStates.ApplicationFSM.VirtualTourState;
+using static Daltalia.ApplicationStates.ApplicationFSM.VirtualTourState;
 
 [FriendlyName("Virtual Tour Stop State", "")]
 [NodePath("Actions/AppState/Virtual Tour")]
