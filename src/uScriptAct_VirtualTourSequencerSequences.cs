@@ -67,6 +67,7 @@ public class uScriptAct_VirtualTourSequencerSequences : uScriptLogicInject
         {
             sequenceObjectsList.Add(sequence.gameObject);
         }
+        success = true;
 
         newSequenceObjects = sequenceObjectsList.ToArray();
     }
