@@ -32,6 +32,41 @@ namespace Daltalia.Tests
         }
 
         [Fact]
+        public void LauncherUIStateShowsTheButtonsOfEachStateAndThePercentage()
+        {
+            typeof(Daltalia.QuavaRel.Client.ClientImplementation).GetField("isActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
+            new GameObject("LauncherMode").AddComponent<LauncherMode>().IsLauncherMode = true;
+            var whiteScreen = new GameObject("WhiteScreen", typeof(UnityEngine.UI.Image)).GetComponent<UnityEngine.UI.Image>();
+            string[] names = { "ButtonPlay", "ImageProgress", "ButtonDelete", "TextProgress", "WaitControl", "ButtonUpdate", "ButtonDownload" };
+            var o = names.ToDictionary(n => n, n => new GameObject(n, typeof(UnityEngine.UI.Button), typeof(UnityEngine.UI.Text)));
+            var graph = new GameObject("LauncherUI", typeof(uScript_GraphHost<uScriptGraph_LauncherUIState>)).GetComponent<uScript_GraphHost<uScriptGraph_LauncherUIState>>().Graph;
+            EngineLoop.Step(0.02f);
+            var text = o["TextProgress"].GetComponent<UnityEngine.UI.Text>();
+            System.Func<string> shown = () => string.Join(",", names.Where(n => o[n].activeSelf));
+            System.Action<System.Action<GameObject, GameObject, GameObject, GameObject, GameObject, GameObject, float[], GameObject>, float> enter =
+                (input, value) => input(o["ButtonPlay"], o["ImageProgress"], o["ButtonDelete"], o["TextProgress"], o["WaitControl"], o["ButtonUpdate"], new[] { value }, o["ButtonDownload"]);
+
+            enter(graph.Loading, 0.3f);
+            Assert.Equal("ImageProgress,TextProgress", shown());
+            Assert.Equal("0%", text.text);
+            Assert.False(whiteScreen.enabled);
+            enter(graph.Progress, 0.456f);
+            Assert.Equal("46%", text.text);
+
+            enter(graph.AfterLoad, 0f);
+            Assert.Equal("TextProgress,ButtonDownload", shown());
+            enter(graph.Play, 0f);
+            Assert.Equal("ButtonPlay,ButtonDelete,TextProgress", shown());
+            enter(graph.AfterPlay, 0f);
+            Assert.True(whiteScreen.enabled);
+            Assert.False(o["ButtonPlay"].GetComponent<UnityEngine.UI.Button>().interactable);
+            enter(graph._Update, 0f);
+            Assert.Equal("ButtonDelete,TextProgress,ButtonUpdate", shown());
+            enter(graph.WaitProgress, 0f);
+            Assert.True(o["WaitControl"].activeSelf);
+        }
+
+        [Fact]
         public void InfoMarkersFollowTheTriggerCountAndTheExteriorEachFrame()
         {
             var trigger = new GameObject("Trigger", typeof(TriggerCount));
