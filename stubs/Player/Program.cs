@@ -14,7 +14,7 @@ using UnityEngine.UI;
 /// Usage: Player [scene]. Input lines:
 ///   key NAME down|up, button NAME down|up, axis NAME VALUE, mouse X Y, mouse N down|up,
 ///   touch FINGER PHASE X Y (for the next frame), click OBJECT, press OBJECT, release OBJECT,
-///   toggle OBJECT on|off, slider OBJECT VALUE, wait FRAMES, print.
+///   toggle OBJECT on|off, slider OBJECT VALUE, signal OBJECT TEXT (a uScript signal), wait FRAMES, print.
 /// The player stops at Application.Quit or at the end of its input.
 /// </summary>
 public static class Player
@@ -137,6 +137,12 @@ public static class Player
                     return 0;
                 case "slider":
                     Find(words[1]).GetComponent<Slider>().value = Number(words[2]);
+                    return 0;
+                case "signal":
+                    foreach (var receiver in Find(words[1]).GetComponents<uScript_ReceiveSignal>())
+                    {
+                        receiver.ReceiveSignal(words[2]);
+                    }
                     return 0;
             }
             output.WriteLine("unknown input: " + line);

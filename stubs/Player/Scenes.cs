@@ -11,12 +11,14 @@ using UnityEngine.UI;
 public static class Scenes
 {
     /// <summary>
-    /// The table, the first scene first: the start screen of the launcher's build, and the PAK
-    /// client's start screen and scene.
+    /// The table, the first scene first: the start screen of the launcher's build, the launcher, and
+    /// the PAK client's start screen and scene. The launcher's server is LAUNCHER_SERVER, else the
+    /// content server's on this machine.
     /// </summary>
     public static void Register()
     {
         EngineLoop.Scenes["StartScene"] = () => StartScreen(2f, 1.5f, "", "Launcher_scene", true);
+        EngineLoop.Scenes["Launcher_scene"] = () => LauncherScene(Environment.GetEnvironmentVariable("LAUNCHER_SERVER") ?? "http://127.0.0.1:8000");
         EngineLoop.Scenes["PAK_StartScene"] = () =>
         {
             StartScreen(2f, 1.5f, "", "PAK_ClientScene_scene", false);
@@ -79,6 +81,29 @@ public static class Scenes
             host.Graph.Slider = slider;
             host.Graph.Level_Name = levelName;
             host.Graph.MainAssetBundlePath = mainAssetBundlePath;
+        });
+    }
+
+    /// <summary>
+    /// The launcher: its graph, the buttons and progress it shows (hidden until it shows them), the
+    /// white screen it fades to on Play, and the object that cancels the downloads at quit.
+    /// </summary>
+    public static void LauncherScene(string server)
+    {
+        new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
+        new GameObject("WhiteScreen", typeof(Image));
+        new GameObject("CancelAllWebClient", typeof(CancelAllWebClient));
+        Add<uScript_GraphHost<uScriptGraph_LauncherNew>>("Launcher", host =>
+        {
+            host.Graph.Server_DALTALIA = server;
+            host.Graph.ButtonPlay = Screen("ButtonPlay", typeof(Button));
+            host.Graph.ButtonDownload = Screen("ButtonDownload", typeof(Button));
+            host.Graph.ButtonUpdate = Screen("ButtonUpdate", typeof(Button));
+            host.Graph.ButtonDelete = Screen("ButtonDelete", typeof(Button));
+            host.Graph.ImageProgress = Screen("ImageProgress", typeof(Image));
+            host.Graph.TextProgress = Screen("TextProgress", typeof(Text));
+            host.Graph.WaitControl = Screen("WaitControl");
+            host.Graph.ProgressSlider = new GameObject("Loading", typeof(Slider));
         });
     }
 

@@ -21,6 +21,13 @@ namespace UnityEngine
             get { return GetComponent<Renderer>(); }
         }
 
+        /// <summary>The obsolete form of the GameObject's active.</summary>
+        public bool active
+        {
+            get { return gameObject.active; }
+            set { gameObject.active = value; }
+        }
+
         public T GetComponent<T>()
         {
             return gameObject.GetComponent<T>();

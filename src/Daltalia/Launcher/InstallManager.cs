@@ -12,6 +12,7 @@ using System.Xml.Serialization;
 
 using Path = Daltalia.IO.Path;
 using File = Daltalia.IO.File;
+using Container = Daltalia.DependencyInjection.Container;
 
 /// <summary>
 /// XML descriptor that pairs each installed package name with its version tag. The tag is stored in
