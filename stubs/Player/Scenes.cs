@@ -85,8 +85,9 @@ public static class Scenes
     }
 
     /// <summary>
-    /// The launcher: its graph, the buttons and progress it shows (hidden until it shows them), the
-    /// white screen it fades to on Play, and the object that cancels the downloads at quit.
+    /// The launcher: its graph, the buttons and progress image it shows (hidden until it shows them),
+    /// the progress text, the white screen it fades to on Play, and the object that cancels the
+    /// downloads at quit.
     /// </summary>
     public static void LauncherScene(string server)
     {
@@ -101,7 +102,7 @@ public static class Scenes
             host.Graph.ButtonUpdate = Screen("ButtonUpdate", typeof(Button));
             host.Graph.ButtonDelete = Screen("ButtonDelete", typeof(Button));
             host.Graph.ImageProgress = Screen("ImageProgress", typeof(Image));
-            host.Graph.TextProgress = Screen("TextProgress", typeof(Text));
+            host.Graph.TextProgress = new GameObject("TextProgress", typeof(Text));
             host.Graph.WaitControl = Screen("WaitControl");
             host.Graph.ProgressSlider = new GameObject("Loading", typeof(Slider));
         });

@@ -63,6 +63,28 @@ namespace Daltalia.Tests
             }
         }
 
+        /// <summary>
+        /// A scene's "_uScript" master, the launcher mode of the build, and a graph given its fields.
+        /// </summary>
+        static T Graph<T>(Action<T> fields) where T : uScriptLogic, new()
+        {
+            new GameObject("_uScript", typeof(uScript_MasterComponent));
+            new GameObject("LauncherMode").AddComponent<LauncherMode>().IsLauncherMode = true;
+            var go = new GameObject(typeof(T).Name);
+            go.SetActive(false);
+            var graph = go.AddComponent<uScript_GraphHost<T>>().Graph;
+            fields(graph);
+            go.SetActive(true);
+            return graph;
+        }
+
+        static GameObject Hidden(string name, Type component)
+        {
+            var go = new GameObject(name, component);
+            go.SetActive(false);
+            return go;
+        }
+
         static string Shown()
         {
             return string.Join(",", Buttons.Where(name => GameObject.Find(name) != null));
@@ -109,6 +131,213 @@ namespace Daltalia.Tests
             Click("ButtonPlay");
             StepUntil(() => Application.loadedLevelName == "Start_scene_Chudov");
             Assert.NotNull(GameObject.Find("Chudov"));
+        }
+    
+        [Fact]
+        public void TheOldLauncherDownloadsTheBundlesCheckedByTheServersDescriptorAndOffersAnUpdate()
+        {
+            ServeBundles("start 1", "main 1");
+            EngineLoop.Scenes["Launcher"] = () => Graph<uScriptGraph_Launcher>(g =>
+            {
+                g.Server_DALTALIA = server.Url.TrimEnd('/');
+                g.ButtonPlay = Hidden("ButtonPlay", typeof(UnityEngine.UI.Button));
+                g.ButtonDownload = Hidden("ButtonDownload", typeof(UnityEngine.UI.Button));
+                g.ButtonUpdate = Hidden("ButtonUpdate", typeof(UnityEngine.UI.Button));
+                g.ButtonDelete = Hidden("ButtonDelete", typeof(UnityEngine.UI.Button));
+                g.ImageProgress = Hidden("ImageProgress", typeof(UnityEngine.UI.Image));
+                g.TextProgress = new GameObject("TextProgress", typeof(UnityEngine.UI.Text));
+                g.ProgressSlider = new GameObject("Loading", typeof(UnityEngine.UI.Slider));
+                new GameObject("WhiteScreen", typeof(UnityEngine.UI.Image));
+            });
+            var project = Application.persistentDataPath + "//chudov/";
+            EngineLoop.LoadScene("Launcher");
+
+            StepUntil(() => Shown() == "ButtonDownload");
+            Click("ButtonDownload");
+            StepUntil(() => Shown() == "ButtonPlay,ButtonDelete");
+            Assert.Equal("start 1", File.ReadAllText(project + "start_scene.ab"));
+            Assert.Equal("main 1", File.ReadAllText(project + "main_scene.ab"));
+            Assert.False(Directory.Exists(Application.temporaryCachePath + "/rallaza_temp/chudov"));
+
+            ServeBundles("start 2", "main 2");
+            EngineLoop.LoadScene("Launcher");
+            StepUntil(() => Shown() == "ButtonUpdate,ButtonDelete");
+            Click("ButtonUpdate");
+            StepUntil(() => Shown() == "ButtonPlay,ButtonDelete");
+            Assert.Equal("start 2", File.ReadAllText(project + "start_scene.ab"));
+
+            ServeBundles("start 3", "main 3");
+            File.WriteAllText(System.IO.Path.Combine(www, "chudov/pc/main_scene.ab"), "main 3, damaged");
+            EngineLoop.LoadScene("Launcher");
+            StepUntil(() => Shown() == "ButtonUpdate,ButtonDelete");
+            Click("ButtonUpdate");
+            StepUntil(() => Shown() == "ButtonDownload");
+            Assert.False(File.Exists(project + "main_scene.ab"));
+        }
+
+        /// <summary>
+        /// The old launcher's server folder: the two bundles and the descriptor of their MD5 sums.
+        /// </summary>
+        void ServeBundles(string start, string main)
+        {
+            Serve("chudov/pc", null, "start_scene.ab", start, "main_scene.ab", main);
+            var desc = new DistributiveDesc();
+            foreach (var name in new[] { "start_scene.ab", "main_scene.ab" })
+                desc.Data.Add(new DistributiveDesc.FileDesc { name = name, md5 = MD5Hash.GetMD5Hash(System.IO.Path.Combine(www, "chudov/pc", name)) });
+            desc.Save(System.IO.Path.Combine(www, "chudov/pc/desc.xml"));
+        }
+
+        [Fact]
+        public void TheAutomaticStartInstallsTheProjectThenLoadsItsStartBundleAndScene()
+        {
+            Serve("demo/pc", "data.bin", "start_scene.ab", "start", "main_scene.ab", "main");
+            EngineLoop.Scenes["Start_scene_demo"] = () => new GameObject("Demo");
+            Graph<uScriptGraph_LauncherStartNew>(g =>
+            {
+                g.Project = "demo";
+                g.Server_DALTALIA = server.Url;
+                g.StartSceneName = "Start_scene_demo";
+                g.SliderProgress = new GameObject("SliderLoading", typeof(UnityEngine.UI.Slider));
+            });
+
+            StepUntil(() => Application.loadedLevelName == "Start_scene_demo");
+            Assert.Equal("start", File.ReadAllText(Application.persistentDataPath + "/3dcontent/demo/start_scene.ab"));
+        }
+
+        /// <summary>
+        /// The old automatic start: a missing bundle is downloaded; an installed one is checked against
+        /// the server's descriptor (Equal: kept, Different: downloaded again), or kept unchecked when the
+        /// descriptor can't be had.
+        /// </summary>
+        [Fact]
+        public void TheOldAutomaticStartKeepsOrDownloadsTheStartBundleByItsMD5()
+        {
+            EngineLoop.Scenes["Start_scene_demo"] = () => new GameObject("Demo");
+            EngineLoop.Scenes["AutoStart"] = () => Graph<uScriptGraph_LauncherStart>(g =>
+            {
+                g.Project = "demo";
+                g.Server_DALTALIA = server.Url;
+                g.StartSceneName = "Start_scene_demo";
+                g.SliderProgress = new GameObject("SliderLoading", typeof(UnityEngine.UI.Slider));
+            });
+            var bundle = Application.persistentDataPath + "/demo/start_scene.ab";
+            Func<string, string> start = content =>
+            {
+                EngineLoop.LoadScene("AutoStart");
+                StepUntil(() => Application.loadedLevelName == "Start_scene_demo");
+                return File.ReadAllText(bundle);
+            };
+            Serve("demo/pc", null, "start_scene.ab", "start 1");
+            var desc = new DistributiveDesc();
+            desc.Data.Add(new DistributiveDesc.FileDesc { name = "start_scene.ab", md5 = MD5Hash.GetMD5Hash(System.IO.Path.Combine(www, "demo/pc/start_scene.ab")) });
+            desc.Save(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
+
+            Assert.Equal("start 1", start(null));
+            File.WriteAllText(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"), "start 2");
+            Assert.Equal("start 1", start(null));
+            desc.Data[0].md5 = MD5Hash.GetMD5Hash(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"));
+            desc.Save(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
+            Assert.Equal("start 2", start(null));
+            File.Delete(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
+            File.WriteAllText(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"), "start 3");
+            Assert.Equal("start 2", start(null));
+        }
+
+        [Fact]
+        public void TheBundlesOfATagAreUnloadedTogetherWhenAnObjectAsksForIt()
+        {
+            var tagged = new[] { new AssetBundle(), new AssetBundle() };
+            var other = new AssetBundle();
+            var add = new uScriptAct_AddAssetBundleWithTag();
+            add.In("muarlauncher", tagged[0]);
+            add.In("muarlauncher", tagged[1]);
+            add.In("other", other);
+
+            new GameObject("Unload", typeof(UnloadAssetBundlesWithTag));
+            EngineLoop.Step(0.05f);
+
+            Assert.True(tagged.All(bundle => bundle == null));
+            Assert.False(other == null);
+        }
+
+        [Fact]
+        public void AnInstallThatFailsInstallsNothingAndOffersTheDownloadAgain()
+        {
+            EngineLoop.Scenes["Launcher_scene"] = () => Scenes.LauncherScene(server.Url.TrimEnd('/'));
+            new GameObject("LauncherMode").AddComponent<LauncherMode>().IsLauncherMode = true;
+            EngineLoop.LoadScene("Launcher_scene");
+            StepUntil(() => Shown() == "ButtonDownload");
+
+            Click("ButtonDownload");
+            Assert.Equal("", Shown());
+            StepUntil(() => Shown() == "ButtonDownload");
+            Assert.False(Directory.Exists(Application.persistentDataPath + "/3dcontent/chudov"));
+        }
+
+        /// <summary>
+        /// A server that takes the request and never answers: the package is being installed, a second
+        /// install of it follows the first instead of asking again, and quitting cancels it.
+        /// </summary>
+        [Fact]
+        public void AnInstallRunsOnceAURLAndQuittingCancelsIt()
+        {
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/demo/pc/data.bin";
+            var dir = Application.persistentDataPath + "/3dcontent/demo";
+            new GameObject("CancelAllWebClient", typeof(CancelAllWebClient));
+            var installs = new[] { new uScriptAct_InstallFiles(), new uScriptAct_InstallFiles() };
+            var errors = 0;
+            float progress;
+            foreach (var install in installs)
+            {
+                install.Error += (sender, args) => errors++;
+                install.In(url, dir + "/data.bin", dir, dir + "/descdata.xml", "data.bin", "\"1\"", out progress);
+            }
+            var downloading = new uScriptGraph_LauncherIsProjectDownloading();
+            var said = "";
+            downloading.IsDownloading += (sender, args) => said = "IsDownloading";
+            downloading.IsNotDownloading += (sender, args) => said = "IsNotDownloading";
+
+            downloading.In(url);
+            Assert.Equal("IsDownloading", said);
+            StepUntil(() => silent.Pending());
+            var requests = silent.AcceptTcpClient();
+            Thread.Sleep(200);
+            Assert.False(silent.Pending());
+
+            Application.Quit();
+            StepUntil(() => installs.All(install => !install.UpdateProgress(out progress)));
+            Assert.Equal(2, errors);
+            downloading.In(url);
+            Assert.Equal("IsNotDownloading", said);
+            Assert.False(Directory.Exists(dir));
+            requests.Close();
+            silent.Stop();
+        }
+
+        [Fact]
+        public void TheDebugScreensUnzipADownloadAndWriteADescriptorOnTheirStartButton()
+        {
+            Directory.CreateDirectory(www);
+            using (var zip = System.IO.Compression.ZipFile.Open(System.IO.Path.Combine(www, "test.zip"), System.IO.Compression.ZipArchiveMode.Create))
+            {
+                foreach (var name in new[] { "desc.xml", "start_scene.ab", "main_scene.ab" })
+                    using (var entry = new StreamWriter(zip.CreateEntry(name).Open()))
+                        entry.Write(name);
+            }
+            var unzip = new GameObject("TestUnzip");
+            unzip.AddComponent<TestUnzip>().url = server.Url + "test.zip";
+            GUI.clickedButton = "Start";
+            EngineLoop.Step(0.05f);
+            Assert.Equal("main_scene.ab", File.ReadAllText(Application.persistentDataPath + "/testUnzip/main_scene.ab"));
+            UnityEngine.Object.Destroy(unzip);
+            EngineLoop.Step(0.05f);
+
+            new GameObject("TestXML", typeof(TestXML));
+            GUI.clickedButton = "Start";
+            EngineLoop.Step(0.05f);
+            Assert.Equal("md5 md5 md5", DistributiveDesc.Load(Application.persistentDataPath + "/3dcontent/testxml/test.xml").Data[0].md5);
         }
     }
 }

@@ -257,11 +257,12 @@ namespace Daltalia.Launcher
 
         /// <summary>
         /// Raises the event directly, so each task needs subscribers before it reports.
-        /// InstallTaskQueue attaches them before calling Start.
+        /// InstallTaskQueue attaches them before calling Start; a progress reported after the queue
+        /// has detached them (a download's last progress may come after its end) goes nowhere.
         /// </summary>
         protected virtual void OnProgress(float val)
         {
-            OnProgressEvent(val);
+            OnProgressEvent?.Invoke(val);
         }
 
         protected virtual void OnComplete(bool val)
