@@ -221,7 +221,7 @@ namespace Daltalia.Tests
                 g.SliderProgress = new GameObject("SliderLoading", typeof(UnityEngine.UI.Slider));
             });
             var bundle = Application.persistentDataPath + "/demo/start_scene.ab";
-            Func<string, string> start = content =>
+            Func<string> start = () =>
             {
                 EngineLoop.LoadScene("AutoStart");
                 StepUntil(() => Application.loadedLevelName == "Start_scene_demo");
@@ -232,15 +232,15 @@ namespace Daltalia.Tests
             desc.Data.Add(new DistributiveDesc.FileDesc { name = "start_scene.ab", md5 = MD5Hash.GetMD5Hash(System.IO.Path.Combine(www, "demo/pc/start_scene.ab")) });
             desc.Save(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
 
-            Assert.Equal("start 1", start(null));
+            Assert.Equal("start 1", start());
             File.WriteAllText(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"), "start 2");
-            Assert.Equal("start 1", start(null));
+            Assert.Equal("start 1", start());
             desc.Data[0].md5 = MD5Hash.GetMD5Hash(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"));
             desc.Save(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
-            Assert.Equal("start 2", start(null));
+            Assert.Equal("start 2", start());
             File.Delete(System.IO.Path.Combine(www, "demo/pc/desc.xml"));
             File.WriteAllText(System.IO.Path.Combine(www, "demo/pc/start_scene.ab"), "start 3");
-            Assert.Equal("start 2", start(null));
+            Assert.Equal("start 2", start());
         }
 
         [Fact]
