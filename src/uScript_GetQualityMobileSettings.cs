@@ -21,9 +21,9 @@ public class uScript_GetQualityMobileSettings : uScriptLogicInject
         var settings = userSettingsManager.GetSettings<Daltalia.QualitySettings>();
 
         QualitySettingsMatrix.QualityPreset quality_return = settings.quality;
-        // Auto and Youtube are kept as stored, since no Unity quality level name is mapped back to
+        // Undefined and Youtube are kept as stored, since no Unity quality level name is mapped back to
         // them here.
-        if (quality_return != QualitySettingsMatrix.QualityPreset.Auto
+        if (quality_return != QualitySettingsMatrix.QualityPreset.Undefined
                && quality_return != QualitySettingsMatrix.QualityPreset.Youtube)
         {
             var qualityIndex = UnityEngine.QualitySettings.GetQualityLevel();

@@ -56,6 +56,11 @@ namespace UnityEngine
             return gameObject.GetComponentsInChildren<T>(includeInactive);
         }
 
+        public Component[] GetComponentsInChildren(System.Type type, bool includeInactive)
+        {
+            return gameObject.GetComponentsInChildren(type, includeInactive);
+        }
+
         public T GetComponentInParent<T>()
         {
             return gameObject.GetComponentInParent<T>();
@@ -64,6 +69,11 @@ namespace UnityEngine
         public void SendMessage(string methodName, SendMessageOptions options)
         {
             gameObject.SendMessage(methodName, options);
+        }
+
+        public void SendMessage(string methodName, object value)
+        {
+            gameObject.SendMessage(methodName, value);
         }
     }
 

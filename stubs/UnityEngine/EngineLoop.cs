@@ -25,7 +25,7 @@ namespace UnityEngine
 
         public static bool QuitRequested { get; private set; }
 
-        /// <summary>One frame: Start, Update, coroutines, LateUpdate, OnGUI, end-of-frame coroutines, destruction, a requested scene load or quit.</summary>
+        /// <summary>One frame: Start, Update, coroutines, LateUpdate, the cameras' image effects, OnGUI, end-of-frame coroutines, destruction, a requested scene load or quit.</summary>
         public static void Step(float deltaTime)
         {
             Time.frameCount++;
@@ -39,6 +39,14 @@ namespace UnityEngine
             Send("Update");
             ResumeCoroutines(false);
             Send("LateUpdate");
+            foreach (var camera in FindObjects(typeof(Camera)).Cast<Camera>().Where(c => c.enabled))
+            {
+                // Nothing is drawn: the image effects get no source image and draw to the screen.
+                foreach (var behaviour in camera.GetComponents<MonoBehaviour>().Where(b => b.onEnableCalled))
+                {
+                    Call(behaviour, "OnRenderImage", null, null);
+                }
+            }
             Send("OnGUI");
             ResumeCoroutines(true);
             foreach (var entry in destroyQueue.Where(e => e.Key <= Time.time).ToArray())

@@ -170,6 +170,15 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Calls the method of that name with the value on every MonoBehaviour of the object.</summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (var behaviour in components.OfType<MonoBehaviour>().ToArray())
+            {
+                EngineLoop.Call(behaviour, methodName, value);
+            }
+        }
+
         public static GameObject Find(string name)
         {
             if (name.Contains("/"))

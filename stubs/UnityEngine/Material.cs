@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: UnityEngine.Material, holding its colour properties.
+// Stand-in for the Unity engine: UnityEngine.Material, holding its colour and float properties.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -6,6 +6,16 @@ namespace UnityEngine
     public class Material : Object
     {
         readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
+        readonly Dictionary<string, float> floats = new Dictionary<string, float>();
+
+        public Material()
+        {
+        }
+
+        /// <summary>A material of that shader, which draws nothing here.</summary>
+        public Material(Shader shader)
+        {
+        }
 
         /// <summary>The main colour, the "_Color" property.</summary>
         public Color color
@@ -27,6 +37,19 @@ namespace UnityEngine
         public void SetColor(string name, Color value)
         {
             colors[name] = value;
+        }
+
+        /// <summary>A property never set reads as 0.</summary>
+        public float GetFloat(string name)
+        {
+            float value;
+            floats.TryGetValue(name, out value);
+            return value;
+        }
+
+        public void SetFloat(string name, float value)
+        {
+            floats[name] = value;
         }
     }
 }

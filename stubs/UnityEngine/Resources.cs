@@ -1,7 +1,31 @@
-// Stand-in for the Unity engine: UnityEngine.Resources, the assets built into the player.
+// Stand-in for the Unity engine: UnityEngine.Resources, the assets built into the player, read from a folder of files.
+using System.IO;
+using System.Linq;
+
 namespace UnityEngine
 {
     public static class Resources
     {
+        /// <summary>The folder that holds the assets; a host may set it.</summary>
+        public static string folder { get; set; } = Path.Combine(System.AppContext.BaseDirectory, "Resources");
+
+        /// <summary>The texture in the file at that path (any extension) under the folder, named as the file; null when there is none.</summary>
+        public static T Load<T>(string path) where T : Object
+        {
+            var directory = Path.Combine(folder, Path.GetDirectoryName(path));
+            var file = Directory.Exists(directory) ? Directory.GetFiles(directory, Path.GetFileName(path) + ".*").FirstOrDefault() : null;
+            if (file == null)
+            {
+                return null;
+            }
+            var texture = new Texture2D(0, 0) { name = Path.GetFileName(path) };
+            texture.LoadImage(File.ReadAllBytes(file));
+            return texture as T;
+        }
+
+        /// <summary>A texture holds no pixels here, so there is nothing to free.</summary>
+        public static void UnloadAsset(Object assetToUnload)
+        {
+        }
     }
 }

@@ -10,6 +10,14 @@ namespace Daltalia.DependencyInjection
     {
         protected virtual void Awake()
         {
+            Inject();
+        }
+
+        /// <summary>
+        /// Injects the fields now, for a caller that may run before Awake.
+        /// </summary>
+        protected void Inject()
+        {
             RootContext.GetContainer().Inject(this);
         }
     }
