@@ -3,7 +3,7 @@ using System;
 using System.Linq;
 using System.Security.Cryptography;
 using UnityEngine;
-
+using Daltalia;
 
 /// <summary>
 /// This graph turns touch swipes into camera rotation and Up/Down button holds into forward/back

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine: UnityEngine.Camera; nothing is rendered, so a camera only marks the object it views from.
 namespace UnityEngine
 {
-    public class Camera : Behaviour
+    public partial class Camera : Behaviour
     {
     }
 }

@@ -21,6 +21,11 @@ namespace UnityEngine
             get { return GetComponent<Renderer>(); }
         }
 
+        public Camera camera
+        {
+            get { return GetComponent<Camera>(); }
+        }
+
         public T GetComponent<T>()
         {
             return gameObject.GetComponent<T>();

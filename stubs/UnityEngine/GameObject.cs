@@ -17,9 +17,10 @@ namespace UnityEngine
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
-            AddComponent(typeof(Transform));
+            // A RectTransform among the components is the object's transform, as on a UI object.
+            AddComponent(components.Contains(typeof(RectTransform)) ? typeof(RectTransform) : typeof(Transform));
             EngineLoop.Register(this);
-            foreach (var type in components)
+            foreach (var type in components.Where(t => t != typeof(RectTransform)))
             {
                 AddComponent(type);
             }
@@ -34,6 +35,8 @@ namespace UnityEngine
         {
             get { return this; }
         }
+
+        public string tag { get; set; } = "Untagged";
 
         public Renderer renderer
         {

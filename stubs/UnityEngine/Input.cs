@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: UnityEngine.Input as a host feeds it, with KeyCode, Touch and TouchPhase.
+// Stand-in for the Unity engine: UnityEngine.Input as a host feeds it, with KeyCode, DeviceOrientation, Touch and TouchPhase.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -17,6 +17,8 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; set; }
 
         public static Touch[] touches { get; set; } = new Touch[0];
+
+        public static DeviceOrientation deviceOrientation { get; set; }
 
         public static int touchCount
         {
@@ -52,6 +54,11 @@ namespace UnityEngine
         public static bool GetKey(string name)
         {
             return held.Contains("key " + name);
+        }
+
+        public static bool GetKey(KeyCode key)
+        {
+            return GetKey(Name(key));
         }
 
         public static bool GetKeyDown(KeyCode key)
@@ -115,12 +122,24 @@ namespace UnityEngine
             changedFrame.Clear();
             mousePosition = Vector3.zero;
             touches = new Touch[0];
+            deviceOrientation = DeviceOrientation.Unknown;
         }
     }
 
     public enum KeyCode
     {
         Escape = 27
+    }
+
+    public enum DeviceOrientation
+    {
+        Unknown,
+        Portrait,
+        PortraitUpsideDown,
+        LandscapeLeft,
+        LandscapeRight,
+        FaceUp,
+        FaceDown
     }
 
     public enum TouchPhase

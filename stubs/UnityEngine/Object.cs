@@ -90,6 +90,20 @@ namespace UnityEngine
             EngineLoop.KeepOnLoad(obj);
         }
 
+        /// <summary>A copy of a GameObject, active, with components of the same types (no fields are copied: the prefabs here set none).</summary>
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            var source = original as GameObject;
+            var copy = new GameObject(source.name + "(Clone)");
+            copy.SetActive(false);
+            foreach (var component in source.components.Skip(1))
+            {
+                copy.AddComponent(component.GetType());
+            }
+            copy.SetActive(true);
+            return copy as T;
+        }
+
         public static Object FindObjectOfType(Type type)
         {
             return FindObjectsOfType(type).FirstOrDefault();

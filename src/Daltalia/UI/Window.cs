@@ -15,6 +15,10 @@ namespace Daltalia.UI
 
         public PopupStateEvent OnChangePopupState = new PopupStateEvent();
 
+        protected virtual void Awake()
+        {
+        }
+
         protected virtual void OnEnable()
         {
             OnChangePopupState.Invoke(true);

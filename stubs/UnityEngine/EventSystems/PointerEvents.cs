@@ -7,6 +7,11 @@ namespace UnityEngine.EventSystems
 
     public class PointerEventData : BaseEventData
     {
+        /// <summary>The pointer's screen position.</summary>
+        public Vector2 position { get; set; }
+
+        /// <summary>The camera of the press; none for an overlay canvas.</summary>
+        public Camera pressEventCamera { get; set; }
     }
 
     public interface IPointerDownHandler
