@@ -1,0 +1,202 @@
+using System.Collections.Generic;
+using System.Linq;
+using Daltalia.ApplicationStates;
+using Daltalia.Cameras;
+using Daltalia.DependencyInjection;
+using Daltalia.UI;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Daltalia.Tests
+{
+    public class ModeGraphTests : EngineTest
+    {
+        static readonly PointerEventData Pointer = new PointerEventData();
+
+        /// <summary>
+        /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
+        /// </summary>
+        static Dictionary<string, UnityCamera> LoadCameras()
+        {
+            var rig = new GameObject("Cameras");
+            rig.SetActive(false);
+            var cameras = new Dictionary<string, UnityCamera>
+            {
+                { "FlyCamera", NavigationTests.AddCamera<UnityCamera>(rig, "FlyCamera") },
+                { "WalkCamera", NavigationTests.AddCamera<WalkCamera>(rig, "WalkCamera") },
+                { "OrbitViewCamera", NavigationTests.AddCamera<OrbitViewCamera>(rig, "OrbitViewCamera") },
+                { "TopViewCamera", NavigationTests.AddCamera<UnityCamera>(rig, "TopViewCamera") },
+            };
+            var cardboard = new GameObject("CardboardCamera");
+            cardboard.transform.SetParent(rig.transform, false);
+            new GameObject("Head", typeof(Camera), typeof(VRCamera)).transform.SetParent(cardboard.transform, false);
+            cameras["CardboardCamera"] = cardboard.AddComponent<CardboardCamera>();
+            rig.AddComponent<UnityCameraRegistrator>().initialCamera = cameras["OrbitViewCamera"];
+            rig.SetActive(true);
+            EngineLoop.Step(0.02f);
+            return cameras;
+        }
+
+        static ApplicationFSM FSM()
+        {
+            return RootContext.GetContainer().Resolve<ApplicationFSM>();
+        }
+
+        static string Modes()
+        {
+            return string.Join(" ", FSM().ActiveStates.Select(s => s.GetType().Name));
+        }
+
+        static void Touch(int finger, TouchPhase phase, float x, float y)
+        {
+            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = finger, phase = phase, position = new Vector2(x, y) } };
+            EngineLoop.Step(0.02f);
+            UnityEngine.Input.touches = new UnityEngine.Touch[0];
+        }
+
+        static GameObject Button(GameObject parent, string name, Vector2 position)
+        {
+            var go = new GameObject(name, typeof(RectTransform), typeof(ExtraEventsButton));
+            go.transform.SetParent(parent.transform, false);
+            ((RectTransform)go.transform).anchoredPosition = position;
+            ((RectTransform)go.transform).sizeDelta = new Vector2(100, 100);
+            return go;
+        }
+
+        [Fact]
+        public void SwipesTurnAndTheUpButtonMovesTheWalkCameraWhoseModeShowsTheJoystick()
+        {
+            LocalizationTests.LoadBuiltScene("1");
+            var cameras = LoadCameras();
+            var joystick = new GameObject("VirtualJoystick");
+            var gui = new GameObject("GUI_Touch", typeof(RectTransform));
+            var up = Button(gui, "Up", new Vector2(100, 100)).GetComponent<ExtraEventsButton>();
+            Button(gui, "Down", new Vector2(100, 300));
+            new GameObject("TouchNavigation").AddComponent<uScript_GraphHost<uScript_VirtualJoystick>>();
+            EngineLoop.Step(0.02f);
+            var walk = cameras["WalkCamera"];
+            var locker = RootContext.GetContainer().Resolve<CursorLocker>();
+
+            FSM().Transit<ApplicationFSM.Navigation>(false);
+            FSM().Transit<ApplicationFSM.Navigation.Walk>(walk);
+            Assert.True(joystick.activeSelf);
+            FSM().Transit<ApplicationFSM.OrbitView>(cameras["OrbitViewCamera"]);
+            Assert.False(joystick.activeSelf);
+            FSM().Transit<ApplicationFSM.Navigation.Walk>(walk);
+            Assert.True(joystick.activeSelf);
+
+            Touch(0, TouchPhase.Began, 500, 500);
+            Assert.True(locker.CursorLocked);
+            Touch(0, TouchPhase.Moved, 510, 495);
+            Touch(0, TouchPhase.Ended, 510, 495);
+            Assert.False(locker.CursorLocked);
+            // A move of (10, -5) is a fifth of it in turns of 3 degrees: 6 to the right and 3 down.
+            Assert.True(walk.Rotation == Quaternion.Euler(3, 6, 0));
+
+            // A touch that starts on a button of the interface turns nothing.
+            Touch(1, TouchPhase.Began, 120, 80);
+            Touch(1, TouchPhase.Moved, 200, 80);
+            Touch(1, TouchPhase.Ended, 200, 80);
+            Assert.True(walk.Rotation == Quaternion.Euler(3, 6, 0));
+
+            var start = walk.Position;
+            up.OnPointerDown(Pointer);
+            EngineLoop.Step(0.1f);
+            up.OnPointerUp(Pointer);
+            EngineLoop.Step(0.1f);
+            Assert.True(Vector3.Dot(walk.Position - start, walk.Rotation * Vector3.forward) > 0f);
+            Assert.False(locker.CursorLocked);
+        }
+
+        [Fact]
+        public void TheBackButtonAndEscapeOverTheCardboardPanelReturnToTheModeLastLeft()
+        {
+            var cameras = LoadCameras();
+            var back = new GameObject("Back", typeof(Button));
+            var cardboardPanel = new GameObject("CardboardPanel");
+            cardboardPanel.SetActive(false);
+            var host = new GameObject("PreviousState");
+            host.SetActive(false);
+            var graph = host.AddComponent<uScript_GraphHost<uScriptGraph_PreviousApplicationState>>().Graph;
+            graph.Button = back;
+            graph.CardboardPanel = cardboardPanel;
+            host.SetActive(true);
+            EngineLoop.Step(0.02f);
+            EngineLoop.Step(0.02f);
+
+            // With no mode left yet it flies.
+            back.GetComponent<Button>().OnPointerClick(Pointer);
+            Assert.Equal("Navigation Fly", Modes());
+            EngineLoop.Step(0.02f);
+            FSM().Transit<ApplicationFSM.Navigation.Walk>(cameras["WalkCamera"]);
+            EngineLoop.Step(0.02f);
+            FSM().Transit<ApplicationFSM.Interactive3DMap>(cameras["TopViewCamera"]);
+            EngineLoop.Step(0.02f);
+
+            back.GetComponent<Button>().OnPointerClick(Pointer);
+            Assert.Equal("Navigation Walk", Modes());
+            Assert.Same(cameras["WalkCamera"], RootContext.GetContainer().Resolve<CameraManager>().ActiveCamera);
+            EngineLoop.Step(0.02f);
+            back.GetComponent<Button>().OnPointerClick(Pointer);
+            Assert.Equal("Interactive3DMap", Modes());
+
+            // Escape goes back only while the Cardboard panel shows.
+            EngineLoop.Step(0.02f);
+            UnityEngine.Input.SetKey("escape", true);
+            EngineLoop.Step(0.02f);
+            Assert.Equal("Interactive3DMap", Modes());
+            cardboardPanel.SetActive(true);
+            EngineLoop.Step(0.02f);
+            UnityEngine.Input.SetKey("escape", false);
+            Assert.Equal("Navigation Walk", Modes());
+        }
+
+        [Fact]
+        public void TheMapToggleEntersTheMapWhoseModeShowsItsControlsAndKeepsTheToggleOn()
+        {
+            var cameras = LoadCameras();
+            var controls = new GameObject("ControlsPanel");
+            controls.SetActive(false);
+            var host = new GameObject("MapToggle", typeof(Toggle));
+            host.SetActive(false);
+            host.AddComponent<uScript_GraphHost<uScriptGraph_Interactive3DMap>>().Graph.ControlsPanel = controls;
+            host.SetActive(true);
+            EngineLoop.Step(0.02f);
+            EngineLoop.Step(0.02f);
+            var toggle = host.GetComponent<Toggle>();
+
+            toggle.OnPointerClick(Pointer);
+            Assert.Equal("Interactive3DMap", Modes());
+            Assert.Same(cameras["TopViewCamera"], RootContext.GetContainer().Resolve<CameraManager>().ActiveCamera);
+            Assert.True(controls.activeSelf && toggle.isOn);
+
+            FSM().Transit<ApplicationFSM.Navigation>(true);
+            Assert.False(controls.activeSelf || toggle.isOn);
+        }
+
+        [Fact]
+        public void TheFreeTouchNodeFollowsOneFingerThatStartsOffTheInterfaceControls()
+        {
+            LocalizationTests.LoadBuiltScene("1");
+            var gui = new GameObject("GUI_Mobile", typeof(RectTransform));
+            Button(gui, "Menu", new Vector2(100, 100));
+            var node = new GameObject("Touches").AddComponent<Daltalia.uScript_HandleFreeTouch>();
+            var seen = new List<string>();
+            node.OnTouchBegin += (sender, args) => seen.Add("begin " + args.Delta);
+            node.OnTouchMove += (sender, args) => seen.Add("move " + args.Delta);
+            node.OnTouchEnd += (sender, args) => seen.Add("end " + args.Delta);
+
+            Touch(0, TouchPhase.Began, 100, 100);
+            Touch(0, TouchPhase.Ended, 100, 100);
+            Touch(1, TouchPhase.Began, 300, 300);
+            Touch(2, TouchPhase.Began, 400, 400);
+            Touch(1, TouchPhase.Moved, 310, 300);
+            Touch(2, TouchPhase.Moved, 410, 400);
+            Touch(1, TouchPhase.Ended, 310, 290);
+
+            Assert.Equal(new[] { "begin " + Vector2.zero, "move " + new Vector2(10, 0), "end " + new Vector2(0, -10) }, seen);
+        }
+    }
+}
