@@ -3,7 +3,7 @@ using UnityEngine;
 
 using Daltalia.DependencyInjection;
 using Daltalia.ApplicationStates;
-using Daltalia.ApplicationStates.ApplicationFSM.Navigation;
+using static Daltalia.ApplicationStates.ApplicationFSM.Navigation;
 using Daltalia.Cameras;
 using Daltalia.FSM;
 

@@ -48,6 +48,12 @@ namespace UnityEngine
             EngineLoop.RequestScene(name);
         }
 
+        /// <summary>Loads the scene at that place in the host's scene table.</summary>
+        public static void LoadLevel(int index)
+        {
+            EngineLoop.RequestScene(EngineLoop.Scenes.GetAt(index).Key);
+        }
+
         public static void OpenURL(string url)
         {
             Debug.Log("OpenURL " + url);

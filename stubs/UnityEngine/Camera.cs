@@ -3,5 +3,11 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        public bool orthographic { get; set; }
+
+        public bool isOrthoGraphic
+        {
+            get { return orthographic; }
+        }
     }
 }

@@ -97,6 +97,7 @@ namespace UnityEngine
             Time.deltaTime = 0f;
             Time.frameCount = 0;
             Input.Reset();
+            SteamVR.Reset();
         }
 
         internal static void RequestScene(string name)

@@ -28,5 +28,10 @@ namespace UnityEngine
         {
             colors[name] = value;
         }
+
+        /// <summary>Nothing is drawn, so a float property is not kept.</summary>
+        public void SetFloat(int nameID, float value)
+        {
+        }
     }
 }
