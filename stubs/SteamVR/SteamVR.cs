@@ -1,4 +1,4 @@
-// Stand-in for the SteamVR plugin's runtime: SteamVR, there while a host has the runtime up, and the tracked devices connected; no device is read.
+// Stand-in for the SteamVR plugin's runtime: SteamVR, there while a host has the runtime up, with the tracked devices connected, and OpenVR's button ids; no device is read.
 public class SteamVR
 {
     /// <summary>The running runtime; null while none runs. A host sets it.</summary>
