@@ -51,5 +51,10 @@ namespace UnityEngine
         {
             floats[name] = value;
         }
+
+        /// <summary>Nothing is drawn, so a float property is not kept.</summary>
+        public void SetFloat(int nameID, float value)
+        {
+        }
     }
 }
