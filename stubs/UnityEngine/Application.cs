@@ -71,6 +71,12 @@ namespace UnityEngine
             return LoadLevelAsync(EngineLoop.Scenes.GetAt(index).Key);
         }
 
+        /// <summary>Loads the scene at that place in the host's scene table.</summary>
+        public static void LoadLevel(int index)
+        {
+            LoadLevel(EngineLoop.Scenes.GetAt(index).Key);
+        }
+
         public static void OpenURL(string url)
         {
             Debug.Log("OpenURL " + url);

@@ -113,6 +113,7 @@ namespace UnityEngine
             Time.deltaTime = 0f;
             Time.frameCount = 0;
             Input.Reset();
+            SteamVR.Reset();
         }
 
         /// <summary>
