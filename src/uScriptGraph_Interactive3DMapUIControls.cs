@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-
+using Daltalia;
 /// <summary>
 /// Drives the map viewer's controls. Eight hold-to-repeat buttons each call a camera action once
 /// per frame while held. A toggle switches teleport mode, which brings its own cursor and a
@@ -152,8 +152,8 @@ public class uScriptGraph_Interactive3DMapUIControls : uScriptLogic
    /// Only right-button clicks reach Relay_OnEvent_17, and only while teleport mode has activated
    /// the listener.
    /// </summary>
-   uScriptAct_InputSystemMouseButtonEvent.EventType logic_uScriptAct_InputSystemMouseButtonEvent_eventType_17 = uScriptAct_InputSystemMouseButtonEvent.EventType.CLICK;
-   uScriptAct_InputSystemMouseButtonEvent.Button logic_uScriptAct_InputSystemMouseButtonEvent_button_17 = uScriptAct_InputSystemMouseButtonEvent.Button.RIGHT_BUTTON;
+   uScriptAct_InputSystemMouseButtonEvent.EventType logic_uScriptAct_InputSystemMouseButtonEvent_eventType_17 = uScriptAct_InputSystemMouseButtonEvent.EventType.MouseUp;
+   uScriptAct_InputSystemMouseButtonEvent.Button logic_uScriptAct_InputSystemMouseButtonEvent_button_17 = uScriptAct_InputSystemMouseButtonEvent.Button.Right;
 
    //pointer to script instanced logic node
    uScriptAct_NavigationState logic_uScriptAct_NavigationState_uScriptAct_NavigationState_18 = new uScriptAct_NavigationState( );

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine: UnityEngine.Camera's view (the main camera, its projection) and Matrix4x4; nothing is
-// rendered, so a camera holds the values it is given.
+// Stand-in for the Unity engine: UnityEngine.Camera's view (the main camera, its projection, its rays) and Matrix4x4;
+// nothing is rendered, so a camera holds the values it is given.
 using System.Linq;
 
 namespace UnityEngine
@@ -21,6 +21,15 @@ namespace UnityEngine
         public float farClipPlane { get; set; } = 1000f;
 
         public float orthographicSize { get; set; } = 5f;
+
+        /// <summary>The ray from the camera through a point of the screen, by the camera's field of view.</summary>
+        public Ray ScreenPointToRay(Vector3 position)
+        {
+            var tan = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            var x = (2f * position.x / Screen.width - 1f) * tan * Screen.width / Screen.height;
+            var y = (2f * position.y / Screen.height - 1f) * tan;
+            return new Ray(transform.position, transform.rotation * new Vector3(x, y, 1f));
+        }
     }
 
     /// <summary>A camera's projection; nothing is rendered, so it holds no entries.</summary>

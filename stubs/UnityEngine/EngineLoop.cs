@@ -114,6 +114,7 @@ namespace UnityEngine
             Time.frameCount = 0;
             Input.Reset();
             SteamVR.Reset();
+            Cursor.SetCursor(null, Vector2.zero, CursorMode.Auto);
         }
 
         /// <summary>

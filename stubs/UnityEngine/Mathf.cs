@@ -45,6 +45,11 @@ namespace UnityEngine
             return (float)Math.Acos(f);
         }
 
+        public static float Tan(float f)
+        {
+            return (float)Math.Tan(f);
+        }
+
         public static float Atan(float f)
         {
             return (float)Math.Atan(f);

@@ -18,7 +18,7 @@ namespace Daltalia.Tests
         /// <summary>
         /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
         /// </summary>
-        static Dictionary<string, UnityCamera> LoadCameras()
+        internal static Dictionary<string, UnityCamera> LoadCameras()
         {
             var rig = new GameObject("Cameras");
             rig.SetActive(false);
@@ -174,6 +174,43 @@ namespace Daltalia.Tests
 
             FSM().Transit<ApplicationFSM.Navigation>(true);
             Assert.False(controls.activeSelf || toggle.isOn);
+        }
+
+        [Fact]
+        public void TheMapsCompassFollowsItsCameraAndTeleportModeBringsItsCursorUntilTheMapIsLeft()
+        {
+            var cameras = LoadCameras();
+            var host = new GameObject("MapControls");
+            host.SetActive(false);
+            var graph = host.AddComponent<uScript_GraphHost<uScriptGraph_Interactive3DMapUIControls>>().Graph;
+            foreach (var field in graph.GetType().GetFields().Where(f => f.Name.EndsWith("Button")))
+                field.SetValue(graph, new GameObject(field.Name, typeof(ExtraEventsButton)));
+            graph.TeleportToggle = new GameObject("TeleportToggle", typeof(Toggle));
+            graph.NorthImage = new GameObject("North");
+            host.SetActive(true);
+            EngineLoop.Step(0.02f);
+            cameras["TopViewCamera"].Teleport(new Vector3(0, 50, 0), Quaternion.Euler(60, 30, 0));
+
+            FSM().Transit<ApplicationFSM.Interactive3DMap>(cameras["TopViewCamera"]);
+            EngineLoop.Step(0.02f);
+            Assert.True(graph.NorthImage.transform.rotation == Quaternion.Euler(0, 0, -30));
+
+            var teleport = graph.TeleportToggle.GetComponent<Toggle>();
+            teleport.OnPointerClick(Pointer);
+            Assert.Equal(16, Cursor.texture.width);
+            // A right click meets nothing (physics is not simulated), so the map stays.
+            UnityEngine.Input.SetMouseButton(1, true);
+            EngineLoop.Step(0.02f);
+            UnityEngine.Input.SetMouseButton(1, false);
+            EngineLoop.Step(0.02f);
+            Assert.Equal("Interactive3DMap", Modes());
+
+            FSM().Transit<ApplicationFSM.Navigation>(true);
+            cameras["TopViewCamera"].Teleport(Vector3.zero, Quaternion.identity);
+            EngineLoop.Step(0.02f);
+            Assert.False(teleport.isOn);
+            Assert.Null(Cursor.texture);
+            Assert.True(graph.NorthImage.transform.rotation == Quaternion.Euler(0, 0, -30));
         }
 
         [Fact]

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: UnityEngine.Space, the frame a rotation is given in.
+namespace UnityEngine
+{
+    public enum Space
+    {
+        World,
+        Self
+    }
+}
