@@ -91,11 +91,10 @@ namespace Daltalia.Tests
             palette.OnPointerClick(At(130, 50));
             Assert.Equal(new[] { new Color(1, 0, 0, 0), new Color(1, 0, 0, 0) }, chosen);
 
-            // The alpha is the selection's; the red spans two columns of both rows.
-            Rect rect;
-            Assert.True(palette.IsColorPresentOnColorMap(new Color(1, 0, 0, 0.3f), out rect));
-            Assert.Equal(new Rect(0, 0, 0.5f, 1), rect);
-            Assert.False(palette.IsColorPresentOnColorMap(new Color(1, 1, 0, 1), out rect));
+            // The frame spans the red's two columns of both rows.
+            var rect = (RectTransform)frame.transform;
+            Assert.Equal(new Vector2(20, 20), rect.sizeDelta);
+            Assert.Equal(new Vector2(0, -10), rect.anchoredPosition);
 
             // A colour not on the palette hides the frame.
             control.CurrentColor = new Color(1, 1, 0, 1);
