@@ -21,6 +21,11 @@ namespace UnityEngine
             get { return GetComponent<Renderer>(); }
         }
 
+        public Camera camera
+        {
+            get { return GetComponent<Camera>(); }
+        }
+
         /// <summary>The obsolete form of the GameObject's active.</summary>
         public bool active
         {
@@ -63,6 +68,11 @@ namespace UnityEngine
             return gameObject.GetComponentsInChildren<T>(includeInactive);
         }
 
+        public Component[] GetComponentsInChildren(System.Type type, bool includeInactive)
+        {
+            return gameObject.GetComponentsInChildren(type, includeInactive);
+        }
+
         public T GetComponentInParent<T>()
         {
             return gameObject.GetComponentInParent<T>();
@@ -71,6 +81,11 @@ namespace UnityEngine
         public void SendMessage(string methodName, SendMessageOptions options)
         {
             gameObject.SendMessage(methodName, options);
+        }
+
+        public void SendMessage(string methodName, object value)
+        {
+            gameObject.SendMessage(methodName, value);
         }
     }
 

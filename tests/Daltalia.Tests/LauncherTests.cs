@@ -328,16 +328,27 @@ namespace Daltalia.Tests
             }
             var unzip = new GameObject("TestUnzip");
             unzip.AddComponent<TestUnzip>().url = server.Url + "test.zip";
-            GUI.clickedButton = "Start";
-            EngineLoop.Step(0.05f);
+            ClickTheFirstRow();
             Assert.Equal("main_scene.ab", File.ReadAllText(Application.persistentDataPath + "/testUnzip/main_scene.ab"));
             UnityEngine.Object.Destroy(unzip);
             EngineLoop.Step(0.05f);
 
             new GameObject("TestXML", typeof(TestXML));
-            GUI.clickedButton = "Start";
-            EngineLoop.Step(0.05f);
+            ClickTheFirstRow();
             Assert.Equal("md5 md5 md5", DistributiveDesc.Load(Application.persistentDataPath + "/3dcontent/testxml/test.xml").Data[0].md5);
+        }
+
+        /// <summary>
+        /// A mouse click on the first row of the immediate-mode GUI's layout, where a debug screen has
+        /// its Start button.
+        /// </summary>
+        static void ClickTheFirstRow()
+        {
+            UnityEngine.Input.mousePosition = new Vector3(10f, Screen.height - 10f, 0f);
+            UnityEngine.Input.SetMouseButton(0, true);
+            EngineLoop.Step(0.05f);
+            UnityEngine.Input.SetMouseButton(0, false);
+            EngineLoop.Step(0.05f);
         }
     }
 }
