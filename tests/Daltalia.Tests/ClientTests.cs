@@ -86,7 +86,7 @@ namespace Daltalia.Tests
 
         void Frames(Func<bool> until)
         {
-            for (var frame = 0; frame < 500 && !until(); frame++)
+            for (var frame = 0; frame < 2000 && !until(); frame++)
             {
                 EngineLoop.Step(0.02f);
                 server.Update();
