@@ -3,11 +3,57 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Daltalia;
 using Daltalia.Networking;
 using Daltalia.QuavaRel;
+
+/// <summary>
+/// The TCP server on a loopback port. Each Update accepts the waiting clients, opens a NetworkSession for
+/// each with the project's JSON framing and hands it to a new handler from the factory, then lets every
+/// handler take its incoming messages, and tells a handler when its client is gone.
+/// </summary>
+public class PresentationServer
+{
+    readonly Func<NetworkingIncomingMessageHandlerBase> handlerFactory;
+    readonly TcpListener listener;
+    readonly Dictionary<NetworkingIncomingMessageHandlerBase, NetworkSession> clients = new Dictionary<NetworkingIncomingMessageHandlerBase, NetworkSession>();
+
+    public PresentationServer(int port, Func<NetworkingIncomingMessageHandlerBase> handlerFactory)
+    {
+        this.handlerFactory = handlerFactory;
+        listener = new TcpListener(IPAddress.Loopback, port);
+        listener.Start();
+    }
+
+    public void Stop()
+    {
+        listener.Stop();
+    }
+
+    public void Update()
+    {
+        while (listener.Pending())
+        {
+            var client = listener.AcceptTcpClient();
+            var handler = handlerFactory();
+            clients[handler] = new NetworkSession(client, new JSONMessageFormatter(new Messages()), client.GetStream());
+            handler.Initialize(clients[handler]);
+        }
+        foreach (var client in clients.ToArray())
+        {
+            client.Key.Update();
+            if (!client.Value.Connected)
+            {
+                clients.Remove(client.Key);
+                client.Key.ConnectionClosed();
+            }
+        }
+    }
+}
 
 /// <summary>
 /// One connected client: its messages are printed; the server pings it so its read timeout holds.
@@ -53,14 +99,12 @@ static class Program
         var port = int.Parse(args[0]);
         var messages = new Messages();
         var clients = new List<ClientHandler>();
-        var server = new UnityServer();
-        server.Init(new NetworkingDefaultStreamBuilder(), new JSONMessageFormatter(messages), () =>
+        var server = new PresentationServer(port, () =>
         {
             var client = new ClientHandler();
             clients.Add(client);
             return client;
         });
-        server.Listen(IPAddress.Loopback, port);
         Console.WriteLine("listening on 127.0.0.1:" + port);
 
         var lines = new ConcurrentQueue<string>();

@@ -15,7 +15,7 @@ using Xunit;
 namespace Daltalia.Tests
 {
     /// <summary>
-    /// The exhibition client against a server of the project's own UnityServer on loopback.
+    /// The exhibition client against the presentation server stand-in on loopback.
     /// </summary>
     public class ClientTests : EngineTest
     {
@@ -51,7 +51,7 @@ namespace Daltalia.Tests
             public string _msg_id_ { get { return "Unknown"; } }
         }
 
-        readonly UnityServer server = new UnityServer();
+        readonly PresentationServer server;
         readonly List<ServerSide> sessions = new List<ServerSide>();
         ClientFSM client;
 
@@ -59,13 +59,12 @@ namespace Daltalia.Tests
         {
             // The language the launcher keeps across scenes is static: each test starts without one.
             TransitToPAKIndividualUsage.ResetPendingLanguageInLauncher3D();
-            server.Init(new NetworkingDefaultStreamBuilder(), new JSONMessageFormatter(new Messages()), () =>
+            server = new PresentationServer(ClientSettingsFile.Port, () =>
             {
                 var session = new ServerSide();
                 sessions.Add(session);
                 return session;
             });
-            server.Listen(IPAddress.Loopback, ClientSettingsFile.Port);
             EngineLoop.Scenes["PAK_ClientScene_scene"] = Scenes.PakClientScene;
             EngineLoop.LoadScene("PAK_ClientScene_scene");
             // The PAK start screen's client object, kept across scene loads.
