@@ -54,7 +54,7 @@ public static class Scenes
     {
         Add<StoragePersistentData>("_StoragePersistentData", storage =>
         {
-            storage.TextAsset = StoragePersistentData.Pack(Path.Combine(Application.streamingAssetsPath, "BuildData"));
+            storage.TextAsset = BuildStep.Pack(Path.Combine(Application.streamingAssetsPath, "BuildData"));
             storage.TimeStamp = Convert.ToBase64String(MD5.HashData(System.Text.Encoding.UTF8.GetBytes(storage.TextAsset.text)));
         });
     }

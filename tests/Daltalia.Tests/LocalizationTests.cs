@@ -20,7 +20,7 @@ namespace Daltalia.Tests
                 var go = new GameObject("_StoragePersistentData");
                 go.SetActive(false);
                 var storage = go.AddComponent<StoragePersistentData>();
-                storage.TextAsset = StoragePersistentData.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
+                storage.TextAsset = BuildStep.Pack(System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "BuildData"));
                 storage.TimeStamp = timeStamp;
                 go.SetActive(true);
             };

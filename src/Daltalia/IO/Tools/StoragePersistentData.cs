@@ -50,23 +50,6 @@ namespace Daltalia.IO.Tools
             instance.TimeStamp = timeStamp;
         }
 
-        /// <summary>
-        /// The build step's packing: the files under a folder, by their paths in it, in a
-        /// FileSystemEncoder container, as the base64 text that Awake unpacks into ($builddata).
-        /// </summary>
-        public static TextAsset Pack(string folder)
-        {
-            var root = Path.ConvertPath(folder);
-            var data = new System.IO.MemoryStream();
-            var encoder = new FileSystemEncoder(data);
-            foreach (var file in System.IO.Directory.GetFiles(root, "*", System.IO.SearchOption.AllDirectories))
-            {
-                using (var stream = System.IO.File.OpenRead(file))
-                    encoder.AddFile(System.IO.Path.GetRelativePath(root, file).Replace('\\', '/'), stream);
-            }
-            return new TextAsset(Convert.ToBase64String(data.ToArray()));
-        }
-
         void Awake()
         {
             if (instance != null)
