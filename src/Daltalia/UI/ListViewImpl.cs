@@ -68,18 +68,12 @@ namespace Daltalia.UI
         }
 
         /// <summary>
-        /// A click selects the item alone, or, with multiple selection, adds it to or removes it
-        /// from the selection.
+        /// A click selects the item alone.
         /// </summary>
         public void AcceptListItemClick(ListItem item)
         {
             var old = selection;
-            if (!AllowMultyplySelection)
-                Selection = new[] { item };
-            else if (selection.Contains(item))
-                Selection = selection.Where(i => i != item);
-            else
-                Selection = selection.Concat(new[] { item });
+            Selection = new[] { item };
             OnSelectionSetByUser.Invoke(old != selection);
         }
     }
