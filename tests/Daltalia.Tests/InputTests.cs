@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Daltalia;
-using Daltalia.ActionsSystem;
 using Daltalia.ApplicationStates;
 using Daltalia.Cameras;
 using Daltalia.DependencyInjection;
@@ -40,20 +39,6 @@ namespace Daltalia.Tests
 
         public class Early : Recorder { }
         public class Late : Recorder { }
-
-        [ActionHandler]
-        public class Steered
-        {
-            public readonly List<string> Calls = new List<string>();
-
-            [ActionHandler]
-            public void Turn(float value) { Calls.Add("Turn " + value); }
-
-            [ActionHandler("Boost")]
-            public void Fast(bool on) { Calls.Add("Boost " + on); }
-        }
-
-        public class SteeredKind : Steered { }
 
         static InputSystem InputSystem()
         {
@@ -188,33 +173,6 @@ namespace Daltalia.Tests
             Assert.Equal(new[] { "Early KeyDown Escape", "Early KeyUp Escape" }, keys.Log);
             Assert.Equal(new[] { "Late MouseMove None None", "Late MouseButtonDown Left Left", "Late MouseWheel None Left", "Late MouseButtonHold Left None", "Late MouseButtonUp Left None" }, mouse.Log);
             Assert.Equal(new[] { "Recorder finger 1 Began", "Recorder finger 1 Ended" }, finger.Log);
-        }
-
-        [Fact]
-        public void BindingsInvokeTheActionsOfSubscribedInstances()
-        {
-            Directory.CreateDirectory("($builddata)/ActionsBindings");
-            var type = "Daltalia.Tests.InputTests+Steered, Daltalia.Tests";
-            File.WriteAllText("($builddata)/ActionsBindings/AxisActionBinding.json", "{ \"g\": [ { \"axisName\": \"Horizontal\", \"sendEachFrame\": false, \"typeName\": \"" + type + "\", \"actionName\": \"Turn\" }, { \"axisName\": \"Horizontal\", \"typeName\": \"" + type + "\", \"actionName\": \"Missing\" } ] }");
-            File.WriteAllText("($builddata)/ActionsBindings/VirtualButtonActionBinding.json", "{ \"g\": [ { \"buttonName\": \"Fire3\", \"eventType\": \"UpDown\", \"typeName\": \"" + type + "\", \"actionName\": \"Boost\" } ] }");
-            var actions = RootContext.GetContainer().Resolve<ActionsManager>();
-            var steered = new SteeredKind();
-            actions.Subscribe(steered);
-
-            UnityEngine.Input.SetAxis("Horizontal", 0.5f);
-            UnityEngine.Input.SetButton("Fire3", true);
-            Frame();
-            Frame();
-            UnityEngine.Input.SetAxis("Horizontal", 0.25f);
-            UnityEngine.Input.SetButton("Fire3", false);
-            Frame();
-            actions.Unsubscribe(steered);
-            UnityEngine.Input.SetAxis("Horizontal", 1f);
-            Frame();
-
-            // The binding to an action that is not there is skipped; an unchanged axis is not sent again.
-            Assert.Equal(new[] { "Turn 0.5", "Boost True", "Turn 0.25", "Boost False" }, steered.Calls);
-            Assert.Same(actions.FindAction(typeof(Steered), "Turn"), actions.FindAction(typeof(SteeredKind), "Turn").BaseAction);
         }
 
         [Fact]

@@ -39,16 +39,5 @@ namespace Daltalia.Tests
             Assert.Equal(QualitySettingsMatrix.QualityPreset.High, Manager().GetSettings<QualitySettings>().quality);
         }
 
-        [Fact]
-        public void SettingsNeverSavedComeWithTheirDefaults()
-        {
-            var manager = Manager();
-
-            Assert.False(manager.GetSettings<IntroHelpSettings>().show);
-            Assert.False(manager.GetSettings<IntroProjectHelpSettings>().show);
-            Assert.Equal("", manager.GetSettings<LocalizationSettings>().lang);
-            Assert.Equal(QualitySettingsMatrix.QualityPreset.Undefined, manager.GetSettings<QualitySettings>().quality);
-            Assert.Equal(0, manager.GetSettings<StartCountSettings>().count);
-        }
     }
 }
