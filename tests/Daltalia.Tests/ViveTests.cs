@@ -234,6 +234,22 @@ namespace Daltalia.Tests
         }
 
         [Fact]
+        public void OtherControllersTriggerReleaseKeepsTheObjectHeld()
+        {
+            var rig = new Rig(true);
+            rig.Right.index = (SteamVR_TrackedObject.EIndex)2;
+            var select = SelectObject(new Vector3(0, 1, 1));
+            rig.Left.transform.position = new Vector3(0, 1, 0.8f);
+            Press(1, SteamVR_Controller.ButtonMask.Trigger, true);
+            Frame();
+            Press(2, SteamVR_Controller.ButtonMask.Trigger, true);
+            Frame();
+            Press(2, SteamVR_Controller.ButtonMask.Trigger, false);
+            Frame();
+            Assert.Same(rig.Left.transform, select.transform.parent);
+        }
+
+        [Fact]
         public void ReActivatorEnablesTheTrackersOnceAtTheTenthFrame()
         {
             var rig = new Rig();

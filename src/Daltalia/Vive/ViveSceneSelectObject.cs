@@ -112,7 +112,7 @@ namespace Daltalia.Vive
 						AttachTo(trackedObject);
 					}
 				}
-				else if ((attachedTo != null) && controllerInputDevice.GetPressUp(SteamVR_Controller.ButtonMask.Trigger))
+				else if ((attachedTo == trackedObject) && controllerInputDevice.GetPressUp(SteamVR_Controller.ButtonMask.Trigger))
 				{
 					Deattach();
 				}
