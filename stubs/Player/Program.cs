@@ -170,7 +170,7 @@ public static class Player
     }
 
     /// <summary>
-    /// The active objects, as a tree, with their UI texts, toggle states, slider values and image colours.
+    /// The active objects, as a tree, with their UI texts, toggle states, slider values, image colours and videos.
     /// </summary>
     public static void Print(TextWriter output)
     {
@@ -200,6 +200,10 @@ public static class Player
         foreach (var image in go.GetComponents<Image>())
         {
             line += "  image " + image.color;
+        }
+        foreach (var video in go.GetComponents<Daltalia.UI.VideoComponent>())
+        {
+            line += "  video \"" + video.movieName + "\" " + (video.isPlaying ? "playing" : "stopped");
         }
         output.WriteLine(line);
         foreach (Transform child in transform)

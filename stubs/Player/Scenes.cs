@@ -5,6 +5,7 @@ using System.IO;
 using System.Security.Cryptography;
 using Daltalia.IO.Tools;
 using Daltalia.QuavaRel.Client;
+using Daltalia.UI;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -109,8 +110,8 @@ public static class Scenes
     }
 
     /// <summary>
-    /// The PAK client's scene: its startup graph with the screens it switches, the slide show, and
-    /// the individual usage toggles.
+    /// The PAK client's scene: its startup graph with the screens it switches (the excursion screens
+    /// with their video and its graph), the slide show, and the individual usage toggles.
     /// </summary>
     public static void PakClientScene()
     {
@@ -120,8 +121,8 @@ public static class Scenes
         Add<uScript_GraphHost<uScriptGraph_PAK_Startup>>("PAK_Startup", host =>
         {
             host.Graph.BlackScreen = Screen("BlackScreen");
-            host.Graph.ExcursionWithGuide = Screen("ExcursionWithGuide");
-            host.Graph.ExcursionWithoutGuide = Screen("ExcursionWithoutGuide");
+            host.Graph.ExcursionWithGuide = Screen("ExcursionWithGuide", typeof(VideoComponent), typeof(uScript_GraphHost<ExcursionVideoGraph>));
+            host.Graph.ExcursionWithoutGuide = Screen("ExcursionWithoutGuide", typeof(VideoComponent), typeof(uScript_GraphHost<ExcursionVideoGraph>));
             host.Graph.IndividualUsage = Screen("IndividualUsage");
             host.Graph.WaitForConnection = new GameObject("WaitForConnection");
             host.Graph.WaitingForServerInstructions = Screen("WaitingForServerInstructions");

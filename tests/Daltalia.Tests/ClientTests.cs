@@ -175,22 +175,26 @@ namespace Daltalia.Tests
             Directory.CreateDirectory("($persistent)/SyncTarget/Excursions/Tour/ru");
             File.WriteAllText("($persistent)/SyncTarget/Excursions/Tour/ru/Excursion.json",
                 "{ \"slideBlocks\": [ { \"slides\": [ { \"imageFileName\": \"a.png\", \"time\": 5 } ] }, { \"slides\": [ { \"imageFileName\": \"b.png\", \"time\": 5 } ] } ] }");
-            string loaded = null;
-            var played = 0;
             SlideShowController.BlockData block = null;
-            client.OnLoadVideo = name => loaded = name;
-            client.OnPlayVideo = () => played++;
             client.SlideShowCurrentBlockChanged = b => block = b;
 
+            // The scene's excursion screen plays the video.
             Send(new Messages.SwitchToExcursionWithGuide { excursionName = "Tour" });
             Frames(() => Reported<ClientFSM.DoWork.Excursion.Video.NotReady>(true));
             Assert.Equal("Tour", client.GetActiveState<ClientFSM.DoWork.ExcursionWithGuide>().StartParams.excursionName);
+            var video = GameObject.Find("ExcursionWithGuide").GetComponent<UI.VideoComponent>();
 
             Send(new Messages.LoadVideo { videoFileName = "intro.mp4" });
             Frames(() => Reported<ClientFSM.DoWork.Excursion.Video.Ready>(true));
-            Assert.Equal("intro.mp4", loaded);
+            Assert.Equal("intro.mp4", video.movieName);
             Send(new Messages.PlayVideo());
-            Frames(() => played == 1);
+            Frames(() => video.isPlaying);
+            Send(new Messages.PauseResumeVideo { paused = true });
+            Frames(() => !video.isPlaying);
+            Send(new Messages.PlayVideo());
+            Frames(() => video.isPlaying);
+            Send(new Messages.StopVideo());
+            Frames(() => !video.isPlaying);
 
             Send(new Messages.SlideShowState { isModeActive = true });
             Frames(() => Reported<ClientFSM.DoWork.Excursion.SlideShow>(true));
@@ -202,7 +206,7 @@ namespace Daltalia.Tests
             // Deferred by DoWork while the slide show is on, and handled once the video is back.
             Send(new Messages.LoadVideo { videoFileName = "outro.mp4" });
             Send(new Messages.VideoState { isModeActive = true });
-            Frames(() => loaded == "outro.mp4");
+            Frames(() => video.movieName == "outro.mp4");
         }
 
         [Fact]
