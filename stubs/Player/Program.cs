@@ -11,10 +11,12 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
-/// Usage: Player [scene]. Input lines:
+/// Usage: Player [scene] [--vive]; --vive has the SteamVR runtime up, with the headset (device 0) and two
+/// controllers (1 and 2) connected, before the scene loads. Input lines:
 ///   key NAME down|up, button NAME down|up, axis NAME VALUE, mouse X Y, mouse N down|up,
 ///   touch FINGER PHASE X Y (for the next frame), click OBJECT, press OBJECT, release OBJECT,
-///   toggle OBJECT on|off, slider OBJECT VALUE, signal OBJECT TEXT (a uScript signal), wait FRAMES, print.
+///   toggle OBJECT on|off, slider OBJECT VALUE, signal OBJECT TEXT (a uScript signal), wait FRAMES, print,
+///   vive N BUTTON down|up (a SteamVR_Controller.ButtonMask name), vive N position X Y Z (the objects tracking device N).
 /// The player stops at Application.Quit or at the end of its input.
 /// </summary>
 public static class Player
@@ -24,6 +26,12 @@ public static class Player
     public static void Main(string[] args)
     {
         Scenes.Register();
+        if (args.Contains("--vive"))
+        {
+            SteamVR.instance = new SteamVR();
+            SteamVR.connected = new[] { true, true, true };
+            args = args.Where(arg => arg != "--vive").ToArray();
+        }
         var lines = new BlockingCollection<string>();
         new Thread(() =>
         {
@@ -142,6 +150,19 @@ public static class Player
                     foreach (var receiver in Find(words[1]).GetComponents<uScript_ReceiveSignal>())
                     {
                         receiver.ReceiveSignal(words[2]);
+                    }
+                    return 0;
+                case "vive":
+                    if (words[2] == "position")
+                    {
+                        foreach (var tracked in UnityEngine.Object.FindObjectsOfType<SteamVR_TrackedObject>().Where(t => (int)t.index == int.Parse(words[1])))
+                        {
+                            tracked.transform.position = new Vector3(Number(words[3]), Number(words[4]), Number(words[5]));
+                        }
+                    }
+                    else
+                    {
+                        SteamVR_Controller.Input(int.Parse(words[1])).SetPress((ulong)typeof(SteamVR_Controller.ButtonMask).GetField(words[2]).GetValue(null), words[3] == "down");
                     }
                     return 0;
             }
