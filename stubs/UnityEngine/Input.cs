@@ -6,7 +6,7 @@ namespace UnityEngine
     /// <summary>
     /// The state a host sets between two frames is what the next frame reads; a key, button or mouse
     /// button counts as pressed (or released) in the first frame that reads its new state. Keys are
-    /// named as KeyCode names in lower case ("escape").
+    /// named as KeyCode names in lower case ("escape"), and "mouse N" is mouse button N.
     /// </summary>
     public static class Input
     {
@@ -53,7 +53,7 @@ namespace UnityEngine
 
         public static bool GetKey(string name)
         {
-            return held.Contains("key " + name);
+            return held.Contains(name.StartsWith("mouse ") ? name : "key " + name);
         }
 
         public static bool GetKey(KeyCode key)

@@ -1,14 +1,46 @@
 namespace Daltalia.Cameras
 {
+	using System;
 	using UnityEngine;
+	using Daltalia.DependencyInjection;
 
 	/// <summary>
-	/// The orbit view camera, as far as its callers name it: a camera that turns around its
-	/// target.
+	/// The orbit view camera: a camera that turns around its target. Its target, limits and distance
+	/// are its mechanic's; while it is active, the mouse's axes reach the mechanic through the camera
+	/// input (so only while the cursor is locked): Mouse X and Mouse Y turn it about the target, the
+	/// scroll wheel takes it nearer or farther.
 	/// </summary>
-	public class OrbitViewCamera : UnityCamera
+	public class OrbitViewCamera : UnityCamera, OrbitViewDaltaliaCamera
 	{
-		public Vector3 Target { get; set; }
+		[Inject]
+		private readonly Func<OrbitViewCameraMechanic> orbitViewCameraMechanicFactory;
+
+		[Inject]
+		private readonly CameraInput cameraInput;
+
+		private OrbitViewCameraMechanic cameraMechanic;
+		private OrbitViewTransformFilter orbitViewTransformFilter;
+		private OrbitViewSmoothInterpolator orbitViewSmoothInterpolator;
+
+		/// <summary>
+		/// The filter and the smoothing turn the camera about the mechanic's target too.
+		/// </summary>
+		public Vector3 Target
+		{
+			get { return cameraMechanic.Target; }
+			set { cameraMechanic.Target = orbitViewTransformFilter.Target = orbitViewSmoothInterpolator.Target = value; }
+		}
+
+		public OrbitViewExternalSettings ExternalSettings
+		{
+			get { return cameraMechanic.ExternalSettings; }
+			set { cameraMechanic.ExternalSettings = value; }
+		}
+
+		public void SetDistance(float distance)
+		{
+			cameraMechanic.SetDistance(distance);
+		}
 
 		/// <summary>
 		/// Turns the camera around the vertical axis through the target by that many degrees,
@@ -16,8 +48,49 @@ namespace Daltalia.Cameras
 		/// </summary>
 		public void RotateLeftRight(float value)
 		{
-			var turn = Quaternion.AngleAxis(value, Vector3.up);
-			Teleport(Target + turn * (Position - Target), turn * Rotation);
+			TransformController.Rotate(Quaternion.AngleAxis(value, Vector3.up));
+		}
+
+		protected override TransformController CreateController()
+		{
+			orbitViewTransformFilter.UnderlyingController = base.CreateController();
+			return orbitViewTransformFilter;
+		}
+
+		protected override void OnActiveChanged()
+		{
+			base.OnActiveChanged();
+			if (gameObject.activeInHierarchy)
+			{
+				cameraInput.AddAxisHandler("Mouse X", cameraMechanic.RotateLeftRight);
+				cameraInput.AddAxisHandler("Mouse Y", cameraMechanic.RotateUpDown);
+				cameraInput.AddAxisHandler("Mouse ScrollWheel", cameraMechanic.MoveForwardBack);
+				cameraInput.Activate();
+			}
+			else
+			{
+				cameraInput.RemoveAllAxisHandlers();
+				cameraInput.Deactivate();
+			}
+		}
+
+		[InjectMethod]
+		private void InitOrbitView(OrbitViewTransformFilter orbitViewTransformFilter, OrbitViewSmoothInterpolator orbitViewSmoothInterpolator)
+		{
+			this.orbitViewTransformFilter = orbitViewTransformFilter;
+			this.orbitViewSmoothInterpolator = orbitViewSmoothInterpolator;
+			smoothTransformController.SmoothInterpolator = orbitViewSmoothInterpolator;
+		}
+
+		/// <summary>
+		/// Runs after injection, so reading TransformController here builds the orbit view's filter
+		/// over the camera's controller.
+		/// </summary>
+		[AfterInject]
+		private void LateInit()
+		{
+			cameraMechanic = orbitViewCameraMechanicFactory();
+			cameraMechanic.Controller = TransformController;
 		}
 	}
 }
