@@ -13,7 +13,7 @@ namespace Daltalia.Tests
 {
     public class ModeGraphTests : EngineTest
     {
-        static readonly PointerEventData Pointer = new PointerEventData();
+        internal static readonly PointerEventData Pointer = new PointerEventData();
 
         /// <summary>
         /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
@@ -24,10 +24,10 @@ namespace Daltalia.Tests
             rig.SetActive(false);
             var cameras = new Dictionary<string, UnityCamera>
             {
-                { "FlyCamera", NavigationTests.AddCamera<UnityCamera>(rig, "FlyCamera") },
+                { "FlyCamera", NavigationTests.AddCamera<FlyCamera>(rig, "FlyCamera") },
                 { "WalkCamera", NavigationTests.AddCamera<WalkCamera>(rig, "WalkCamera") },
                 { "OrbitViewCamera", NavigationTests.AddCamera<OrbitViewCamera>(rig, "OrbitViewCamera") },
-                { "TopViewCamera", NavigationTests.AddCamera<UnityCamera>(rig, "TopViewCamera") },
+                { "TopViewCamera", NavigationTests.AddCamera<TopViewCamera>(rig, "TopViewCamera") },
             };
             var cardboard = new GameObject("CardboardCamera");
             cardboard.transform.SetParent(rig.transform, false);
@@ -39,7 +39,7 @@ namespace Daltalia.Tests
             return cameras;
         }
 
-        static ApplicationFSM FSM()
+        internal static ApplicationFSM FSM()
         {
             return RootContext.GetContainer().Resolve<ApplicationFSM>();
         }
@@ -49,7 +49,7 @@ namespace Daltalia.Tests
             return string.Join(" ", FSM().ActiveStates.Select(s => s.GetType().Name));
         }
 
-        static void Touch(int finger, TouchPhase phase, float x, float y)
+        internal static void Touch(int finger, TouchPhase phase, float x, float y)
         {
             UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = finger, phase = phase, position = new Vector2(x, y) } };
             EngineLoop.Step(0.02f);
@@ -176,10 +176,11 @@ namespace Daltalia.Tests
             Assert.False(controls.activeSelf || toggle.isOn);
         }
 
-        [Fact]
-        public void TheMapsCompassFollowsItsCameraAndTeleportModeBringsItsCursorUntilTheMapIsLeft()
+        /// <summary>
+        /// The map's controls graph with its buttons, teleport toggle and compass needle; a frame starts it.
+        /// </summary>
+        internal static uScriptGraph_Interactive3DMapUIControls MapControls()
         {
-            var cameras = LoadCameras();
             var host = new GameObject("MapControls");
             host.SetActive(false);
             var graph = host.AddComponent<uScript_GraphHost<uScriptGraph_Interactive3DMapUIControls>>().Graph;
@@ -189,6 +190,14 @@ namespace Daltalia.Tests
             graph.NorthImage = new GameObject("North");
             host.SetActive(true);
             EngineLoop.Step(0.02f);
+            return graph;
+        }
+
+        [Fact]
+        public void TheMapsCompassFollowsItsCameraAndTeleportModeBringsItsCursorUntilTheMapIsLeft()
+        {
+            var cameras = LoadCameras();
+            var graph = MapControls();
             cameras["TopViewCamera"].Teleport(new Vector3(0, 50, 0), Quaternion.Euler(60, 30, 0));
 
             FSM().Transit<ApplicationFSM.Interactive3DMap>(cameras["TopViewCamera"]);
