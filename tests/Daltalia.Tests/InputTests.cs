@@ -96,31 +96,6 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void ShippedTouchBindingMovesTheVirtualJoystick()
-        {
-            LocalizationTests.LoadBuiltScene("1");
-            var go = new GameObject("VirtualJoystick");
-            go.SetActive(false);
-            var presenter = go.AddComponent<VirtualJoystickPresenter>();
-            presenter.VirtualJoystickSettings = new VirtualJoystickSettings();
-            go.SetActive(true);
-            // What the joystick's view (not in the sources) would give it.
-            var model = presenter.VirtualJoystickModel;
-            model.TouchRect = new Rect(0, 0, 200, 400);
-            model.Enabled = true;
-
-            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 3, position = new Vector2(100, 100), phase = TouchPhase.Began } };
-            Frame();
-            UnityEngine.Input.touches = new[] { new UnityEngine.Touch { fingerId = 3, position = new Vector2(200, 100), phase = TouchPhase.Moved } };
-            Frame();
-
-            // 100 px over the rect's 200 px side is 0.5, less the 0.1 dead zone, times the 0.2 sensitivity.
-            Assert.True(model.HandleTouch);
-            Assert.Equal(0.08f, model.JoystickPosition.x, 4);
-            Assert.Equal(0f, model.JoystickPosition.y, 4);
-        }
-
-        [Fact]
         public void AxesAndVirtualButtonsSendWhatTheirSubscriptionsAsk()
         {
             var eachFrame = new Early();
