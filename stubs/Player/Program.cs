@@ -117,19 +117,19 @@ public static class Player
                 case "click":
                     foreach (var handler in Find(words[1]).GetComponents<IPointerClickHandler>())
                     {
-                        handler.OnPointerClick(new PointerEventData());
+                        handler.OnPointerClick(Pointer());
                     }
                     return 0;
                 case "press":
                     foreach (var handler in Find(words[1]).GetComponents<IPointerDownHandler>())
                     {
-                        handler.OnPointerDown(new PointerEventData());
+                        handler.OnPointerDown(Pointer());
                     }
                     return 0;
                 case "release":
                     foreach (var handler in Find(words[1]).GetComponents<IPointerUpHandler>())
                     {
-                        handler.OnPointerUp(new PointerEventData());
+                        handler.OnPointerUp(Pointer());
                     }
                     return 0;
                 case "toggle":
@@ -154,6 +154,14 @@ public static class Player
         return 0;
     }
 
+    /// <summary>
+    /// The pointer's event data at the mouse's position.
+    /// </summary>
+    static PointerEventData Pointer()
+    {
+        return new PointerEventData { position = Input.mousePosition };
+    }
+
     static float Number(string text)
     {
         return float.Parse(text, CultureInfo.InvariantCulture);
@@ -170,11 +178,16 @@ public static class Player
     }
 
     /// <summary>
-    /// The active objects, as a tree, with their UI texts, toggle states, slider values and image colours.
+    /// The scene's lightmaps, then the active objects, as a tree, with their UI texts, toggle states, slider values,
+    /// image and material colours and terrains' tree billboard distances.
     /// </summary>
     public static void Print(TextWriter output)
     {
         output.WriteLine("frame " + Time.frameCount + ", " + Time.time.ToString("F2", CultureInfo.InvariantCulture) + " s, scene " + Application.loadedLevelName);
+        if (LightmapSettings.lightmaps.Length > 0)
+        {
+            output.WriteLine("  lightmaps " + string.Join(" ", LightmapSettings.lightmaps.Select(lightmap => (lightmap.lightmapFar != null ? lightmap.lightmapFar.name : "-") + "/" + (lightmap.lightmapNear != null ? lightmap.lightmapNear.name : "-"))));
+        }
         foreach (var root in UnityEngine.Object.FindObjectsOfType<GameObject>().Where(go => go.transform.parent == null && (go.hideFlags & HideFlags.HideInHierarchy) == 0))
         {
             Print(root.transform, "  ", output);
@@ -200,6 +213,14 @@ public static class Player
         foreach (var image in go.GetComponents<Image>())
         {
             line += "  image " + image.color;
+        }
+        foreach (var material in go.GetComponents<Renderer>().SelectMany(renderer => renderer.materials))
+        {
+            line += "  material " + material.color;
+        }
+        foreach (var terrain in go.GetComponents<Terrain>())
+        {
+            line += "  trees billboard at " + terrain.treeBillboardDistance;
         }
         output.WriteLine(line);
         foreach (Transform child in transform)

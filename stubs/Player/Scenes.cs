@@ -2,9 +2,17 @@
 // classes look up, as the engine would read them from the scene file.
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
+using Daltalia.ApplicationStates;
+using Daltalia.Cameras;
+using Daltalia.ContentStates;
+using Daltalia.DependencyInjection;
 using Daltalia.IO.Tools;
+using Daltalia.LightMapping;
 using Daltalia.QuavaRel.Client;
+using Daltalia.UI;
+using Daltalia.Vive;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -25,6 +33,12 @@ public static class Scenes
             new GameObject("Client").AddComponent<ClientBehavior>();
         };
         EngineLoop.Scenes["PAK_ClientScene_scene"] = PakClientScene;
+        EngineLoop.Scenes["Main_scene"] = () =>
+        {
+            BuildData();
+            new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
+            ViewerPanels();
+        };
     }
 
     /// <summary>
@@ -134,5 +148,286 @@ public static class Scenes
             transit.browserToggle = new GameObject("BrowserToggle").AddComponent<Toggle>();
             transit.presentationToggle = new GameObject("PresentationToggle").AddComponent<Toggle>();
         });
+    }
+
+    static GameObject Child(GameObject parent, string name, params Type[] components)
+    {
+        var go = new GameObject(name, components);
+        go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+
+    static Toggle Toggle(GameObject parent, string name)
+    {
+        return Child(parent, name, typeof(Image)).AddComponent<Toggle>();
+    }
+
+    /// <summary>
+    /// A combo box as its class looks it up: the drop-down button, the popup window with the list of the items
+    /// (each with its label), and the text that shows the choice; built inactive.
+    /// </summary>
+    static T Selector<T>(GameObject parent, string name, params string[] items) where T : ComboBox
+    {
+        var selector = Child(parent, name);
+        selector.SetActive(false);
+        Toggle(selector, "DropDownButton");
+        var window = Child(selector, "PopUpWindow", typeof(Window));
+        window.SetActive(false);
+        var list = Child(window, "ListView", typeof(ListViewImpl));
+        foreach (var item in items)
+        {
+            Child(Child(list, item, typeof(ListItemImpl)), "Label", typeof(Text)).GetComponent<Text>().text = item;
+        }
+        var box = selector.AddComponent<T>();
+        var content = selector.AddComponent<ComboBoxUpdateContentFromSelection>();
+        content.TargetText = Child(selector, "Current", typeof(Text)).GetComponent<Text>();
+        content.TextLocalPath = "Label";
+        return box;
+    }
+
+    /// <summary>
+    /// The viewer's panels and helpers: the quality settings (the two settings graphs, the presets' levels and the
+    /// machines' matrix), the languages, the colour picker and the combo box, a content state's lightmaps, the
+    /// popup windows and the idle panel, the debug panel and its activator, analytics and rating, the terrain
+    /// with its mode handlers, and the camera helpers with the camera that they follow.
+    /// </summary>
+    public static void ViewerPanels()
+    {
+        Add<QualityContentLevels>("QualityContentLevels", levels => levels.qualityLevelsPC = QualitySettings.names.Select(name => new QualityContentLevels.QualityLevelPresetPC
+        {
+            name = name,
+            qualitySettingsLevels = new QualityContentLevels.QualitySettingsLevels { name = name },
+        }).ToArray());
+        Add<QualitySettingsMatrix>("QualitySettingsMatrix", matrix => matrix.pcMemory = new[]
+        {
+            new QualitySettingsMatrix.QualityItem { ram = 4096, video = new[] { new QualitySettingsMatrix.QualitySubItem { vram = int.MaxValue, preset = QualitySettingsMatrix.QualityPreset.Low } } },
+            new QualitySettingsMatrix.QualityItem { ram = int.MaxValue, video = new[]
+            {
+                new QualitySettingsMatrix.QualitySubItem { vram = 1024, preset = QualitySettingsMatrix.QualityPreset.Middle },
+                new QualitySettingsMatrix.QualitySubItem { vram = int.MaxValue, preset = QualitySettingsMatrix.QualityPreset.High },
+            } },
+        });
+        Add<UnityAnalyticsIntegration>("Analytics", analytics => { });
+        Add<UASendSystemInfo>("SystemInfo", info => { });
+        Add<UASendProjectSystemInfo>("ProjectSystemInfo", info => info.projectName = "chudov");
+        new GameObject("UniRate", typeof(UniRate));
+        Add<UnirateLogEvent>("UnirateLogEvent", rate => { });
+        new GameObject("Helpers", typeof(ScreenSleep), typeof(TargetFrameRate), typeof(ScreenOrientationController), typeof(PlatformMask)).GetComponent<PlatformMask>().platform = (int)PlatformMask.PlatformID.PC;
+
+        var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler), typeof(OrientationScaler));
+        canvas.SetActive(false);
+        QualityPanels(canvas);
+        LanguagePanel(canvas);
+        CustomizationPanel(canvas);
+        DebugPanels(canvas);
+        var idle = Child(canvas, "IdlePanel");
+        var anim = idle.AddComponent<Animation>();
+        anim.clip = new AnimationClip { name = "Show", length = 1f };
+        var show = idle.AddComponent<ShowAnimatePanel>();
+        show.anim = anim;
+        show.launcherButton = Toggle(idle, "Launcher");
+        show.objectsShowHide = new[] { Child(canvas, "PresentationButtons") };
+        var hint = Child(canvas, "Hint", typeof(Text));
+        hint.GetComponent<Text>().text = "##browser_muar_uri";
+        hint.AddComponent<uGUITextLocalizationComponent>();
+        hint.AddComponent<ObjectDisableByTimer>();
+        canvas.SetActive(true);
+
+        TerrainAndModes(canvas);
+        CameraHelpers();
+    }
+
+    /// <summary>
+    /// The settings graph's quality toggles, and the settings panel, a popup window that its button opens and its
+    /// close button closes, with the panel graph's toggles; the settings button tells analytics of its click.
+    /// </summary>
+    static void QualityPanels(GameObject canvas)
+    {
+        var settings = Child(canvas, "Settings");
+        var graph = settings.AddComponent<uScript_GraphHost<uScriptGraph_Settings>>().Graph;
+        graph.LowButton = Toggle(settings, "Low").gameObject;
+        graph.MiddleButton = Toggle(settings, "Middle").gameObject;
+        graph.HighButton = Toggle(settings, "High").gameObject;
+        graph.Youtube = Toggle(settings, "Youtube").gameObject;
+
+        var panel = Child(canvas, "SettingsPanel", typeof(RectTransform));
+        var panelGraph = panel.AddComponent<uScript_GraphHost<uScriptGraph_SettingsPanel>>().Graph;
+        panelGraph.LowButton = Toggle(panel, "Low").gameObject;
+        panelGraph.MiddleButton = Toggle(panel, "Middle").gameObject;
+        panelGraph.HighButton = Toggle(panel, "High").gameObject;
+        panelGraph.Youtube = Toggle(panel, "Youtube").gameObject;
+        var popup = panel.AddComponent<PopupWindowImpl>();
+        Child(panel, "Close", typeof(Button)).GetComponent<Button>().onClick.AddListener(popup.Close);
+        var open = Child(canvas, "SettingsButton", typeof(Button));
+        open.GetComponent<Button>().onClick.AddListener(popup.Open);
+        open.AddComponent<UASendEvent>().eventValues = new[] { new UASendEvent.UAEvent { name = "Button", value = "Settings" } };
+        panel.SetActive(false);
+    }
+
+    /// <summary>
+    /// A toggle a language, the language selector, and a text that the dictionaries hold.
+    /// </summary>
+    static void LanguagePanel(GameObject canvas)
+    {
+        var panel = Child(canvas, "Language");
+        foreach (var language in new[] { "ru", "fr", "de" })
+        {
+            Toggle(panel, language).gameObject.AddComponent<SetLang>().language = language;
+        }
+        var selector = Selector<DynamicContainer>(panel, "LangSelector", "ru", "fr", "de");
+        selector.SelectNextButton = Child(selector.gameObject, "Next", typeof(Button)).GetComponent<Button>();
+        selector.SelectPreviousButton = Child(selector.gameObject, "Previous", typeof(Button)).GetComponent<Button>();
+        var setter = selector.gameObject.AddComponent<SetCurrentLang>();
+        setter.langNames = new[] { "ru", "fr", "de" };
+        setter.currentLangDynamicContainer = selector;
+        selector.gameObject.SetActive(true);
+        var title = Child(panel, "Title", typeof(Text));
+        title.GetComponent<Text>().text = "##browser_muar_uri";
+        title.AddComponent<uGUITextLocalizationComponent>();
+    }
+
+    /// <summary>
+    /// The colour picker (a 4 x 1 palette, 40 x 10 about (100, 50) of the screen), which recolours the model's
+    /// material and its preview; the toggle that shows it, coloured with its label as it is on or off; the combo
+    /// box of the finishes; and the night's toggle, a content state whose switcher loads its lightmaps.
+    /// </summary>
+    static void CustomizationPanel(GameObject canvas)
+    {
+        var material = new Material { color = Color.white };
+        var model = new GameObject("Model", typeof(Renderer));
+        model.GetComponent<Renderer>().materials = new[] { material };
+
+        var picker = Child(canvas, "ColorPicker", typeof(RectTransform));
+        var palette = Child(picker, "Palette", typeof(RectTransform), typeof(Image));
+        ((RectTransform)palette.transform).anchoredPosition = new Vector2(100, 50);
+        ((RectTransform)palette.transform).sizeDelta = new Vector2(40, 10);
+        var texture = Resources.Load<Texture2D>("ColorPalette");
+        palette.GetComponent<Image>().sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), Vector2.zero);
+        var control = picker.AddComponent<ColorSelectControl>();
+        control.ColorPalette = palette.AddComponent<ColorPalette>();
+        palette.AddComponent<ColorPaletteHighlight>().higthLihthImage = Child(palette, "Highlight", typeof(RectTransform), typeof(Image)).GetComponent<Image>();
+        control.AlphaScrollbar = Child(picker, "Alpha").AddComponent<ExtendedScrollbar>();
+        var preview = Child(picker, "Preview", typeof(Image)).GetComponent<Image>();
+        Child(picker, "PreviewFrame", typeof(Image), typeof(CopyColorAlpha)).GetComponent<CopyColorAlpha>().graphic = preview;
+        control.ColorChanged.AddListener(color => material.color = color);
+        control.ColorChanged.AddListener(color => preview.color = color);
+
+        var toggle = Toggle(canvas, "ColorToggle");
+        var toggleColor = toggle.gameObject.AddComponent<ToggleColor>();
+        toggleColor.off = new Color(0.5f, 0.5f, 0.5f, 1f);
+        toggle.onValueChanged.AddListener(toggleColor.ToggleGraphicColor);
+        toggle.onValueChanged.AddListener(picker.SetActive);
+        var text = Child(toggle.gameObject, "Label", typeof(Text));
+        text.GetComponent<Text>().text = "Colour";
+        var label = text.AddComponent<SetColorText>();
+        label.toggle = toggle;
+        label.colorOn = Color.white;
+        label.colorOff = Color.black;
+        picker.SetActive(false);
+
+        Selector<ComboBox>(canvas, "Finish", "Wood", "Metal", "Glass").gameObject.SetActive(true);
+
+        var container = RootContext.GetContainer();
+        var night = container.Resolve<ContentStatesManager>().CreateState("Night");
+        var lightmaps = new GameObject("Lightmaps");
+        lightmaps.SetActive(false);
+        var switcher = lightmaps.AddComponent<LightmapsSwitcher>();
+        switcher.storeInResources = true;
+        switcher.lightmapsTextures = new Texture2D[2];
+        lightmaps.GetComponent<ContentStateSwitchHandler>().storedData = container.Resolve<ContentStatesSerializer>().SaveStatesArray(new[] { night });
+        lightmaps.SetActive(true);
+        Toggle(canvas, "NightToggle").onValueChanged.AddListener(on => night.Active = on);
+    }
+
+    /// <summary>
+    /// The debug panel (frame rate, memory and preset texts, and the memory labels), which the debug button's
+    /// activator opens, as does the client's debug mode, with the object that deletes the PlayerPrefs at quit.
+    /// </summary>
+    static void DebugPanels(GameObject canvas)
+    {
+        var panel = new GameObject("DebugPanel", typeof(DebugFPSControl), typeof(MemorySize), typeof(MemoryParams));
+        panel.SetActive(false);
+        var debug = panel.AddComponent<DebugPanel>();
+        debug.textFPS = Child(panel, "FPS", typeof(Text)).GetComponent<Text>();
+        debug.textFPSAverage = Child(panel, "FPSAverage", typeof(Text)).GetComponent<Text>();
+        debug.memoryTotal = Child(panel, "MemoryTotal", typeof(Text)).GetComponent<Text>();
+        debug.memoryFree = Child(panel, "MemoryFree", typeof(Text)).GetComponent<Text>();
+        debug.memoryGraphic = Child(panel, "MemoryGraphic", typeof(Text)).GetComponent<Text>();
+        debug.quality = Child(panel, "Quality", typeof(Text)).GetComponent<Text>();
+        var deletePrefs = Screen("DeleteAllPlayerPrefs", typeof(DeleteAllPlayerPrefs));
+        Add<DebugModeObjectsControl>("DebugModeObjectsControl", control => control.objects = new[] { panel, deletePrefs });
+        var button = Child(canvas, "DebugButton", typeof(Button));
+        var activator = button.AddComponent<DebugModeActivator>();
+        var onClick = button.GetComponent<Button>().onClick;
+        onClick.AddListener(activator.SetActivateDebugMode);
+        onClick.AddListener(() => panel.SetActive(true));
+        onClick.AddListener(() => deletePrefs.SetActive(true));
+    }
+
+    /// <summary>
+    /// The terrain with its trees, whose billboard distance follows the mode (10 in Cardboard, else 50), and the
+    /// mode's objects: the canvas is hidden in Cardboard.
+    /// </summary>
+    static void TerrainAndModes(GameObject canvas)
+    {
+        var pine = Screen("Pine");
+        var terrain = new GameObject("Terrain", typeof(Terrain));
+        terrain.GetComponent<Terrain>().terrainData = new TerrainData
+        {
+            treePrototypes = new[] { new TreePrototype { prefab = pine } },
+            treeInstances = new[] { new TreeInstance { prototypeIndex = 0, widthScale = 1, heightScale = 1 } },
+        };
+        terrain.AddComponent<ScaleTerrainTrees>().treePrefabs = new UnityEngine.Object[] { pine };
+        var handlers = new GameObject("ModeHandlers");
+        handlers.SetActive(false);
+        States(handlers.AddComponent<ApplicationStateSwitchHandlerComponent>(),
+            new object[] { ApplicationStateType.NavigationCardboard, new GameObject[0], new[] { canvas } },
+            new object[] { ApplicationStateType.Default, new GameObject[0], new GameObject[0] });
+        States(handlers.AddComponent<ApplicationStateTerrainControlHandler>(),
+            new object[] { ApplicationStateType.NavigationCardboard, 10f },
+            new object[] { ApplicationStateType.Default, 50f });
+        handlers.SetActive(true);
+    }
+
+    /// <summary>
+    /// A component's private serialized array of states, as the scene file gives it: each entry's fields in order.
+    /// </summary>
+    static void States(Component component, params object[][] entries)
+    {
+        var entryType = component.GetType().GetNestedType("StateObjectsInfo", System.Reflection.BindingFlags.NonPublic);
+        var states = Array.CreateInstance(entryType, entries.Length);
+        for (var i = 0; i < entries.Length; i++)
+        {
+            var entry = Activator.CreateInstance(entryType, true);
+            var fields = entryType.GetFields();
+            for (var j = 0; j < fields.Length; j++)
+            {
+                fields[j].SetValue(entry, entries[i][j]);
+            }
+            states.SetValue(entry, i);
+        }
+        component.GetType().GetField("states", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(component, states);
+    }
+
+    /// <summary>
+    /// The camera of the panels, the main and active one, with the image effects; the overlay camera that follows
+    /// it; a billboard and a sign that fade with its distance, and a label that it keeps in front of it.
+    /// </summary>
+    static void CameraHelpers()
+    {
+        var rig = new GameObject("PanelsCamera");
+        rig.SetActive(false);
+        var view = Child(Child(rig, "ViewCamera"), "Camera", typeof(Camera), typeof(GrayscaleSmoothEffect), typeof(SepiaToneSmoothEffect));
+        view.tag = "MainCamera";
+        view.GetComponent<SepiaToneSmoothEffect>().shader = Shader.Find("Hidden/Sepia Tone Smooth Effect");
+        rig.AddComponent<UnityCameraRegistrator>().initialCamera = view.transform.parent.gameObject.AddComponent<UnityCamera>();
+        rig.SetActive(true);
+        new GameObject("OverlayCamera", typeof(Camera), typeof(FollowMainCamera));
+        var sign = new GameObject("Billboard", typeof(Renderer), typeof(CameraFacingBillboard), typeof(CameraFadeImage));
+        sign.GetComponent<Renderer>().materials = new[] { new Material() };
+        sign.transform.position = new Vector3(0, 0, 325);
+        var label = new GameObject("Sign", typeof(RectTransform), typeof(Image), typeof(CameraFadeImageUI));
+        label.transform.position = new Vector3(0, 0, 600);
+        new GameObject("Compass", typeof(CameraAligner)).GetComponent<CameraAligner>().targetCamera = view.GetComponent<Camera>();
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the UniRate plugin, which asks the user to rate the app in its store: nothing is asked or sent here.
+// Stand-in for the UniRate plugin, which asks the user to rate the app in its store: nothing is asked, an event is printed.
+using System;
 using UnityEngine;
 
 public class UniRate : MonoBehaviour
@@ -11,5 +12,6 @@ public class UniRate : MonoBehaviour
 
     public void LogEvent(bool canPromptForRating)
     {
+        Console.WriteLine("UniRate event, canPromptForRating=" + canPromptForRating);
     }
 }
