@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Daltalia.ContentStates;
 using Daltalia.DependencyInjection;
@@ -10,19 +9,6 @@ namespace Daltalia.Tests
 {
     public class LightmapTests : EngineTest
     {
-        readonly string resources = Resources.folder;
-
-        public LightmapTests()
-        {
-            Resources.folder = Path.Combine(Root, "Resources");
-        }
-
-        public override void Dispose()
-        {
-            Resources.folder = resources;
-            base.Dispose();
-        }
-
         static LightmapsSwitcher Switcher(string storedData)
         {
             var go = new GameObject("Lightmaps");
@@ -34,32 +20,19 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void AContentStateTurnedOnLoadsItsLightmapsForTheSceneAndTurnedOffUnloadsThem()
+        public void TheNightToggleTurnsItsContentStateOnLoadingItsLightmapsForTheSceneAndOffUnloadsThem()
         {
-            var folder = Path.Combine(Resources.folder, "Lightmaps", "Park", "Winter");
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "LightmapFar-0.exr"), "far");
-            File.WriteAllText(Path.Combine(folder, "LightmapNear-0.exr"), "near");
-            var container = RootContext.GetContainer();
-            var winter = container.Resolve<ContentStatesManager>().CreateState("Winter");
-            var data = container.Resolve<ContentStatesSerializer>().SaveStatesArray(new[] { winter });
-            LightmapsSwitcher switcher = null;
-            EngineLoop.Scenes["Park"] = () =>
-            {
-                switcher = Switcher(data);
-                switcher.storeInResources = true;
-                switcher.lightmapsTextures = new Texture2D[2];
-            };
-            EngineLoop.LoadScene("Park");
+            ViewerPanelTests.LoadMainScene();
+            var toggle = GameObject.Find("NightToggle").GetComponent<UnityEngine.UI.Toggle>();
 
-            winter.Active = true;
+            toggle.isOn = true;
 
             var lightmap = Assert.Single(LightmapSettings.lightmaps);
             Assert.Equal("LightmapFar-0", lightmap.lightmapFar.name);
             Assert.Equal("LightmapNear-0", lightmap.lightmapNear.name);
 
-            winter.Active = false;
-            Assert.All(switcher.lightmapsTextures, Assert.Null);
+            toggle.isOn = false;
+            Assert.All(GameObject.Find("Lightmaps").GetComponent<LightmapsSwitcher>().lightmapsTextures, Assert.Null);
         }
 
         [Fact]

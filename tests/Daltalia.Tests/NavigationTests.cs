@@ -43,24 +43,6 @@ namespace Daltalia.Tests
             EngineLoop.Step(0.02f);
         }
 
-        /// <summary>
-        /// A serialized array of a component's private entry type, as a scene gives it: each entry's fields in order.
-        /// </summary>
-        internal static void SetStates(Component component, params object[][] entries)
-        {
-            var entryType = component.GetType().GetNestedType("StateObjectsInfo", BindingFlags.NonPublic);
-            var states = Array.CreateInstance(entryType, entries.Length);
-            for (var i = 0; i < entries.Length; i++)
-            {
-                var entry = Activator.CreateInstance(entryType, true);
-                var fields = entryType.GetFields();
-                for (var j = 0; j < fields.Length; j++)
-                    fields[j].SetValue(entry, entries[i][j]);
-                states.SetValue(entry, i);
-            }
-            Set(component, "states", states);
-        }
-
         internal static void Set(object component, string field, object value)
         {
             component.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(component, value);
@@ -134,37 +116,27 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void CardboardModeSwitchesTheSceneObjectsAndTreeDistance()
+        public void CardboardModeSwitchesTheViewersObjectsAndTreeDistance()
         {
+            ViewerPanelTests.LoadMainScene();
             WalkCamera walk;
             UnityCamera orbit;
             CardboardCamera cardboard;
             LoadCameras(out walk, out orbit, out cardboard);
-            var desktopUI = new GameObject("DesktopUI");
-            var cardboardUI = new GameObject("CardboardUI");
-            cardboardUI.SetActive(false);
-            var terrain = new GameObject("Terrain").AddComponent<Terrain>();
-            var handlers = new GameObject("StateHandlers");
-            handlers.SetActive(false);
-            SetStates(handlers.AddComponent<ApplicationStateSwitchHandlerComponent>(),
-                new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardUI }, new[] { desktopUI } },
-                new object[] { ApplicationStateType.Default, new GameObject[0], new GameObject[0] });
-            SetStates(handlers.AddComponent<ApplicationStateTerrainControlHandler>(),
-                new object[] { ApplicationStateType.NavigationCardboard, 10f },
-                new object[] { ApplicationStateType.Default, 50f });
-            handlers.SetActive(true);
+            var canvas = GameObject.Find("Canvas");
+            var terrain = GameObject.Find("Terrain").GetComponent<Terrain>();
             var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
             fsm.Transit<ApplicationFSM.Navigation>(false);
 
             fsm.Transit<ApplicationFSM.Navigation.Cardboard>(cardboard);
 
-            Assert.True(cardboardUI.activeSelf && !desktopUI.activeSelf);
+            Assert.False(canvas.activeSelf);
             Assert.Equal(10f, terrain.treeBillboardDistance);
             Assert.Equal(ApplicationStateType.NavigationCardboard, RootContext.GetContainer().Resolve<ApplicationStateSwitchHandler>().StateType);
 
             fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
 
-            Assert.True(!cardboardUI.activeSelf && desktopUI.activeSelf);
+            Assert.True(canvas.activeSelf);
             Assert.Equal(50f, terrain.treeBillboardDistance);
         }
     }

@@ -15,7 +15,14 @@ namespace Daltalia.Tests
     {
         public QualityTests()
         {
-            // The preset manager lives as long as the program does: each test has a new one.
+            NewPresetManager();
+        }
+
+        /// <summary>
+        /// The preset manager lives as long as the program does: each test, as each run, has a new one.
+        /// </summary>
+        internal static void NewPresetManager()
+        {
             typeof(QualitySettingsManager).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
@@ -35,32 +42,22 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void APresetChosenInTheSettingsPanelIsSavedAndItsLevelAppliedAsTheLauncherReloads()
+        public void AQualityButtonOfTheViewerAppliesItsLevelAndSavesItsPresetAsTheLauncherLoadsAndTheLevelOutlastsARestart()
         {
-            EngineLoop.Scenes["Launcher_scene"] = () => new GameObject("Launcher");
-            new GameObject("_uScript", typeof(uScript_MasterComponent));
-            Levels("Low=Low", "Middle=Middle", "High=High");
-            QualitySettingsManager.Instance.SetQuality(QualitySettingsMatrix.QualityPreset.High);
-            var panel = new GameObject("SettingsPanel");
-            panel.SetActive(false);
-            var graph = panel.AddComponent<uScript_GraphHost<uScriptGraph_SettingsPanel>>().Graph;
-            var toggles = new[] { "Low", "Middle", "High", "Youtube" }.Select(name => new GameObject(name).AddComponent<Toggle>()).ToArray();
-            graph.LowButton = toggles[0].gameObject;
-            graph.MiddleButton = toggles[1].gameObject;
-            graph.HighButton = toggles[2].gameObject;
-            graph.Youtube = toggles[3].gameObject;
-            // The scene shows the current preset ticked: the panel's start ticks it without a change.
-            toggles[2].isOn = true;
-            panel.SetActive(true);
-            EngineLoop.Step(0.02f);
+            ViewerPanelTests.LoadMainScene();
 
-            toggles[1].OnPointerClick(new PointerEventData());
+            ViewerPanelTests.Click("Canvas/Settings/Middle");
             EngineLoop.Step(0.02f);
 
             Assert.Equal("Launcher_scene", Application.loadedLevelName);
             Assert.Equal(1, UnityEngine.QualitySettings.GetQualityLevel());
             var saved = RootContext.GetContainer().Resolve<UserSettingsManager>().GetSettings<QualitySettings>();
             Assert.Equal(QualitySettingsMatrix.QualityPreset.Middle, saved.quality);
+
+            EngineLoop.Reset();
+            Application.persistentDataPath = Application.persistentDataPath;
+            ViewerPanelTests.LoadMainScene();
+            Assert.Equal(1, UnityEngine.QualitySettings.GetQualityLevel());
         }
 
         [Fact]
