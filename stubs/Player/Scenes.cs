@@ -207,11 +207,9 @@ public static class Scenes
                 new QualitySettingsMatrix.QualitySubItem { vram = int.MaxValue, preset = QualitySettingsMatrix.QualityPreset.High },
             } },
         });
-        Add<UnityAnalyticsIntegration>("Analytics", analytics => { });
-        Add<UASendSystemInfo>("SystemInfo", info => { });
+        new GameObject("Analytics", typeof(UnityAnalyticsIntegration), typeof(UASendSystemInfo));
         Add<UASendProjectSystemInfo>("ProjectSystemInfo", info => info.projectName = "chudov");
-        new GameObject("UniRate", typeof(UniRate));
-        Add<UnirateLogEvent>("UnirateLogEvent", rate => { });
+        new GameObject("UniRate", typeof(UniRate), typeof(UnirateLogEvent));
         new GameObject("Helpers", typeof(ScreenSleep), typeof(TargetFrameRate), typeof(ScreenOrientationController), typeof(PlatformMask)).GetComponent<PlatformMask>().platform = (int)PlatformMask.PlatformID.PC;
 
         var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler), typeof(OrientationScaler));
@@ -265,7 +263,7 @@ public static class Scenes
     }
 
     /// <summary>
-    /// A toggle a language, the language selector, and a text that the dictionaries hold.
+    /// A toggle for each language, the language selector, and a text that the dictionaries hold.
     /// </summary>
     static void LanguagePanel(GameObject canvas)
     {
