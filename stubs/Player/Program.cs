@@ -191,7 +191,7 @@ public static class Player
     }
 
     /// <summary>
-    /// The active objects, as a tree, with their UI texts, toggle states, slider values, image colours and videos.
+    /// The active objects, as a tree, with their UI texts, toggle states, slider values, image colours, videos and audio.
     /// </summary>
     public static void Print(TextWriter output)
     {
@@ -225,6 +225,10 @@ public static class Player
         foreach (var video in go.GetComponents<Daltalia.UI.VideoComponent>())
         {
             line += "  video \"" + video.movieName + "\" " + (video.isPlaying ? "playing" : "stopped");
+        }
+        foreach (var audio in go.GetComponents<AudioSource>())
+        {
+            line += "  audio \"" + (audio.clip != null ? audio.clip.name : "") + "\" " + (audio.isPlaying ? "playing" : "stopped");
         }
         output.WriteLine(line);
         foreach (Transform child in transform)

@@ -10,6 +10,14 @@ namespace UnityEngine
         {
             get { return true; }
         }
+
+        /// <summary>
+        /// A silent clip of that many samples at that frequency.
+        /// </summary>
+        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+        {
+            return new AudioClip { name = name, length = (float)lengthSamples / frequency };
+        }
     }
 
     public class AudioSource : Behaviour

@@ -28,6 +28,14 @@ public abstract class USEventBase : MonoBehaviour
     {
     }
 
+    public virtual void PauseEvent()
+    {
+    }
+
+    public virtual void ResumeEvent()
+    {
+    }
+
     public virtual void UndoEvent()
     {
     }

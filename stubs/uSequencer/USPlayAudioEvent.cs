@@ -25,4 +25,14 @@ public class USPlayAudioEvent : USEventBase
     {
         GetComponent<AudioSource>().Stop();
     }
+
+    public override void PauseEvent()
+    {
+        GetComponent<AudioSource>().Pause();
+    }
+
+    public override void ResumeEvent()
+    {
+        GetComponent<AudioSource>().Play();
+    }
 }

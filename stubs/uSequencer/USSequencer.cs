@@ -19,7 +19,8 @@ public class USSequencer : MonoBehaviour
     public float RunningTime { get; private set; }
 
     /// <summary>
-    /// Goes on from where it was paused; a finished sequence starts again from the beginning.
+    /// Goes on from where it was paused, the events that last going on too; a finished sequence starts again
+    /// from the beginning.
     /// </summary>
     public void Play()
     {
@@ -28,12 +29,31 @@ public class USSequencer : MonoBehaviour
             Rewind();
         }
 
+        if (!IsPlaying)
+        {
+            foreach (var e in Lasting())
+            {
+                e.ResumeEvent();
+            }
+        }
+
         IsPlaying = true;
         Raise(PlaybackStarted);
     }
 
+    /// <summary>
+    /// Holds the running time and the events that last.
+    /// </summary>
     public void Pause()
     {
+        if (IsPlaying)
+        {
+            foreach (var e in Lasting())
+            {
+                e.PauseEvent();
+            }
+        }
+
         IsPlaying = false;
         Raise(PlaybackPaused);
     }
@@ -43,12 +63,9 @@ public class USSequencer : MonoBehaviour
     /// </summary>
     public void Stop()
     {
-        foreach (var e in GetComponentsInChildren<USEventBase>())
+        foreach (var e in Lasting())
         {
-            if (e.fired && !e.ended)
-            {
-                e.StopEvent();
-            }
+            e.StopEvent();
         }
 
         Rewind();
@@ -95,6 +112,14 @@ public class USSequencer : MonoBehaviour
             IsPlaying = false;
             Raise(PlaybackFinished);
         }
+    }
+
+    /// <summary>
+    /// The events that have fired and not ended.
+    /// </summary>
+    USEventBase[] Lasting()
+    {
+        return Array.FindAll(GetComponentsInChildren<USEventBase>(), e => e.fired && !e.ended);
     }
 
     void Rewind()
