@@ -222,34 +222,36 @@ namespace Daltalia.Tests
             Assert.Equal(("", 0f), (caption.text, slide.color.a));
         }
 
+        static void Click(string button)
+        {
+            GameObject.Find(button).GetComponent<Button>().onClick.Invoke();
+        }
+
         [Fact]
         public void TheTourVoiceTakesTheClipOfTheLanguageAndTheExhibitionClientsFrenchAndGermanTheRussianOne()
         {
             typeof(ClientImplementation).GetField("isActivated", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
-            LocalizationTests.LoadBuiltScene("1");
+            Scenes.Register();
+            EngineLoop.LoadScene("Main_scene");
+            EngineLoop.Step(0.02f);
             var localization = RootContext.GetContainer().Resolve<Localization.Localization>();
-            var ru = new AudioClip();
-            var de = new AudioClip();
-            var sequence = Sequence("Hall", 5f);
-            var voice = Child(sequence, "Voice");
-            voice.AddComponent<USPlayAudioEvent>().Duration = 5f;
-            voice.AddComponent<USPlayAudioEventLocalization>().localizeAudio = new[]
-            {
-                new USPlayAudioEventLocalization.LocalizeAudio { Language = "ru", AudioClip = ru },
-                new USPlayAudioEventLocalization.LocalizeAudio { Language = "de", AudioClip = de },
-            };
+            var voice = GameObject.Find("Voice");
             localization.SetCurrentLanguage("de");
-            sequence.Play();
+            Click("TourButton");
+            Click("TourPlay");
             EngineLoop.Step(1f);
-            Assert.Same(de, voice.GetComponent<AudioSource>().clip);
+            Assert.Equal("Tour_de", voice.GetComponent<AudioSource>().clip.name);
+            Click("TourPause");
+            Assert.False(voice.GetComponent<AudioSource>().isPlaying);
 
             RootContext.GetContainer().Resolve<ClientImplementation>();
             localization.SetCurrentLanguage("ru");
             localization.SetCurrentLanguage("de");
-            sequence.Stop();
-            sequence.Play();
+            Click("TourStop");
+            Click("TourPlay");
             EngineLoop.Step(1f);
-            Assert.Same(ru, voice.GetComponent<AudioSource>().clip);
+            Assert.Equal("Tour_ru", voice.GetComponent<AudioSource>().clip.name);
+            Assert.True(voice.GetComponent<AudioSource>().isPlaying);
         }
     }
 }

@@ -233,20 +233,33 @@ namespace Daltalia.Tests
             Assert.False(select.gameObject.activeSelf);
         }
 
+        /// <summary>
+        /// The viewer's scene with the runtime present: its Vive camera is active, a trigger over the scene-select
+        /// object grabs it, the other controller's trigger leaves it held, and the menu button opens the context menu.
+        /// </summary>
         [Fact]
-        public void OtherControllersTriggerReleaseKeepsTheObjectHeld()
+        public void TheViewerStartsOnTheViveCameraAndTheOtherControllersReleaseKeepsTheGrabbedObjectHeld()
         {
-            var rig = new Rig(true);
-            rig.Right.index = (SteamVR_TrackedObject.EIndex)2;
-            var select = SelectObject(new Vector3(0, 1, 1));
-            rig.Left.transform.position = new Vector3(0, 1, 0.8f);
+            SteamVR.instance = new SteamVR();
+            SteamVR.connected = new[] { true, true, true };
+            Scenes.Register();
+            EngineLoop.LoadScene("Main_scene");
+            for (var i = 0; i < 10; i++)
+                Frame();
+            Assert.Equal("ViveWalkCamera", Resolve<CameraManager>().ActiveCamera.Name);
+            var select = GameObject.Find("SceneSelect");
+            var left = GameObject.Find("Left").transform;
+            left.position = new Vector3(0, 1, 0.8f);
             Press(1, SteamVR_Controller.ButtonMask.Trigger, true);
             Frame();
             Press(2, SteamVR_Controller.ButtonMask.Trigger, true);
             Frame();
             Press(2, SteamVR_Controller.ButtonMask.Trigger, false);
             Frame();
-            Assert.Same(rig.Left.transform, select.transform.parent);
+            Assert.Same(left, select.transform.parent);
+            Press(1, SteamVR_Controller.ButtonMask.ApplicationMenu, true);
+            Frame();
+            Assert.NotNull(GameObject.Find("ViveMenu"));
         }
 
         [Fact]
