@@ -200,7 +200,7 @@ public static class Player
 
     /// <summary>
     /// The scene's lightmaps, then the active objects, as a tree, with their UI texts, toggle states, slider values,
-    /// image and material colours, terrains' tree billboard distances and videos.
+    /// image and material colours, terrains' tree billboard distances, videos and audio.
     /// </summary>
     public static void Print(TextWriter output)
     {
@@ -246,6 +246,10 @@ public static class Player
         foreach (var video in go.GetComponents<Daltalia.UI.VideoComponent>())
         {
             line += "  video \"" + video.movieName + "\" " + (video.isPlaying ? "playing" : "stopped");
+        }
+        foreach (var audio in go.GetComponents<AudioSource>())
+        {
+            line += "  audio \"" + (audio.clip != null ? audio.clip.name : "") + "\" " + (audio.isPlaying ? "playing" : "stopped");
         }
         output.WriteLine(line);
         foreach (Transform child in transform)
