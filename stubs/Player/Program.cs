@@ -170,11 +170,16 @@ public static class Player
     }
 
     /// <summary>
-    /// The active objects, as a tree, with their UI texts, toggle states, slider values and image colours.
+    /// The active cameras of the project with their poses, then the active objects, as a tree, with their UI texts,
+    /// toggle states, slider values, image colours and sprite sizes.
     /// </summary>
     public static void Print(TextWriter output)
     {
         output.WriteLine("frame " + Time.frameCount + ", " + Time.time.ToString("F2", CultureInfo.InvariantCulture) + " s, scene " + Application.loadedLevelName);
+        foreach (var camera in UnityEngine.Object.FindObjectsOfType<Daltalia.Cameras.UnityCamera>())
+        {
+            output.WriteLine("  camera " + camera.name + " position " + camera.Position + " rotation " + camera.Rotation.eulerAngles);
+        }
         foreach (var root in UnityEngine.Object.FindObjectsOfType<GameObject>().Where(go => go.transform.parent == null && (go.hideFlags & HideFlags.HideInHierarchy) == 0))
         {
             Print(root.transform, "  ", output);
@@ -200,6 +205,10 @@ public static class Player
         foreach (var image in go.GetComponents<Image>())
         {
             line += "  image " + image.color;
+            if (image.sprite != null && image.sprite.texture != null)
+            {
+                line += " sprite " + image.sprite.texture.width + "x" + image.sprite.texture.height;
+            }
         }
         output.WriteLine(line);
         foreach (Transform child in transform)
