@@ -157,8 +157,8 @@ public static class Scenes
 
     /// <summary>
     /// The 3D viewer: the build data, the cameras, the ground and a zone with its snow and info markers, the
-    /// graphs of the back button, the map and the touch navigation, the components that the modes switch, and a
-    /// button for each mode.
+    /// graphs of the back button, the map and the touch navigation, the components that the modes switch (the
+    /// Cardboard mode shows its panel in place of the desktop's interface), and a button for each mode.
     /// </summary>
     public static void MainScene()
     {
@@ -188,15 +188,17 @@ public static class Scenes
         });
         Map();
         TouchNavigation();
-        Add<ApplicationStateSwitchHandlerComponent>("ApplicationStateSwitchHandler", handler => Set(handler, "states", States(handler,
-            new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardPanel }, new GameObject[0] },
-            new object[] { ApplicationStateType.Default, new GameObject[0], new[] { cardboardPanel } })));
         Add<InputEventCursorLocker>("CursorLocker", locker =>
         {
             Set(locker, "axes", new string[0]);
             Set(locker, "keys", new string[0]);
             Set(locker, "buttons", new[] { "Fire1" });
         });
+        var desktop = new GameObject("DesktopUI");
+        var touch = new GameObject("TouchUI");
+        Add<ApplicationStateSwitchHandlerComponent>("ApplicationStateSwitchHandler", handler => Set(handler, "states", States(handler,
+            new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardPanel }, new[] { desktop } },
+            new object[] { ApplicationStateType.Default, new[] { desktop }, new[] { cardboardPanel } })));
         var modes = new GameObject("ModeButtons");
         var navigation = new uScriptAct_NavigationState();
         var walkState = new uScriptAct_NavigationWalkState();
@@ -221,8 +223,6 @@ public static class Scenes
             navigation.Activate();
             cardboardState.Activate(cardboard);
         });
-        var desktop = new GameObject("DesktopUI");
-        var touch = new GameObject("TouchUI");
         Add<TouchModeChangeParentSwitcher>("ModeButtonsPlace", switcher =>
         {
             switcher.obj = modes;

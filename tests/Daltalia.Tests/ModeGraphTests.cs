@@ -16,27 +16,17 @@ namespace Daltalia.Tests
         static readonly PointerEventData Pointer = new PointerEventData();
 
         /// <summary>
-        /// The scene's cameras under their registrator, the orbit view camera first active; a frame runs their Start.
+        /// The player's viewer scene; its cameras by their names.
         /// </summary>
         internal static Dictionary<string, UnityCamera> LoadCameras()
         {
-            var rig = new GameObject("Cameras");
-            rig.SetActive(false);
-            var cameras = new Dictionary<string, UnityCamera>
-            {
-                { "FlyCamera", NavigationTests.AddCamera<UnityCamera>(rig, "FlyCamera") },
-                { "WalkCamera", NavigationTests.AddCamera<WalkCamera>(rig, "WalkCamera") },
-                { "OrbitViewCamera", NavigationTests.AddCamera<OrbitViewCamera>(rig, "OrbitViewCamera") },
-                { "TopViewCamera", NavigationTests.AddCamera<UnityCamera>(rig, "TopViewCamera") },
-            };
-            var cardboard = new GameObject("CardboardCamera");
-            cardboard.transform.SetParent(rig.transform, false);
-            new GameObject("Head", typeof(Camera), typeof(VRCamera)).transform.SetParent(cardboard.transform, false);
-            cameras["CardboardCamera"] = cardboard.AddComponent<CardboardCamera>();
-            rig.AddComponent<UnityCameraRegistrator>().initialCamera = cameras["OrbitViewCamera"];
-            rig.SetActive(true);
-            EngineLoop.Step(0.02f);
-            return cameras;
+            NavigationTests.LoadViewer();
+            return new[] { "FlyCamera", "WalkCamera", "OrbitViewCamera", "TopViewCamera", "CardboardCamera" }.ToDictionary(name => name, NavigationTests.Camera<UnityCamera>);
+        }
+
+        static T Graph<T>(string host) where T : uScriptLogic, new()
+        {
+            return GameObject.Find(host).GetComponent<uScript_GraphHost<T>>().Graph;
         }
 
         static ApplicationFSM FSM()
@@ -68,14 +58,9 @@ namespace Daltalia.Tests
         [Fact]
         public void SwipesTurnAndTheUpButtonMovesTheWalkCameraWhoseModeShowsTheJoystick()
         {
-            LocalizationTests.LoadBuiltScene("1");
             var cameras = LoadCameras();
-            var joystick = new GameObject("VirtualJoystick");
-            var gui = new GameObject("GUI_Touch", typeof(RectTransform));
-            var up = Button(gui, "Up", new Vector2(100, 100)).GetComponent<ExtraEventsButton>();
-            Button(gui, "Down", new Vector2(100, 300));
-            new GameObject("TouchNavigation").AddComponent<uScript_GraphHost<uScript_VirtualJoystick>>();
-            EngineLoop.Step(0.02f);
+            var joystick = GameObject.Find("VirtualJoystick");
+            var up = GameObject.Find("Up").GetComponent<ExtraEventsButton>();
             var walk = cameras["WalkCamera"];
             var locker = RootContext.GetContainer().Resolve<CursorLocker>();
 
@@ -114,18 +99,10 @@ namespace Daltalia.Tests
         public void TheBackButtonAndEscapeOverTheCardboardPanelReturnToTheModeLastLeft()
         {
             var cameras = LoadCameras();
-            var back = new GameObject("Back", typeof(Button));
-            var cardboardPanel = new GameObject("CardboardPanel");
-            cardboardPanel.SetActive(false);
-            var host = new GameObject("PreviousState");
-            host.SetActive(false);
-            var graph = host.AddComponent<uScript_GraphHost<uScriptGraph_PreviousApplicationState>>().Graph;
-            graph.Button = back;
-            graph.CardboardPanel = cardboardPanel;
-            host.SetActive(true);
+            var graph = Graph<uScriptGraph_PreviousApplicationState>("PreviousApplicationState");
+            var back = graph.Button;
+            var cardboardPanel = graph.CardboardPanel;
             EngineLoop.Step(0.02f);
-            EngineLoop.Step(0.02f);
-
             // With no mode left yet it flies.
             back.GetComponent<Button>().OnPointerClick(Pointer);
             Assert.Equal("Navigation Fly", Modes());
@@ -157,13 +134,8 @@ namespace Daltalia.Tests
         public void TheMapToggleEntersTheMapWhoseModeShowsItsControlsAndKeepsTheToggleOn()
         {
             var cameras = LoadCameras();
-            var controls = new GameObject("ControlsPanel");
-            controls.SetActive(false);
-            var host = new GameObject("MapToggle", typeof(Toggle));
-            host.SetActive(false);
-            host.AddComponent<uScript_GraphHost<uScriptGraph_Interactive3DMap>>().Graph.ControlsPanel = controls;
-            host.SetActive(true);
-            EngineLoop.Step(0.02f);
+            var host = GameObject.Find("MapToggle");
+            var controls = Graph<uScriptGraph_Interactive3DMap>("MapToggle").ControlsPanel;
             EngineLoop.Step(0.02f);
             var toggle = host.GetComponent<Toggle>();
 
@@ -177,35 +149,31 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void TheMapsCompassFollowsItsCameraAndTeleportModeBringsItsCursorUntilTheMapIsLeft()
+        public void TheMapsCompassFollowsItsCameraAndTeleportModeBringsTheWalkCameraWhereItsCursorMeetsTheGround()
         {
             var cameras = LoadCameras();
-            var host = new GameObject("MapControls");
-            host.SetActive(false);
-            var graph = host.AddComponent<uScript_GraphHost<uScriptGraph_Interactive3DMapUIControls>>().Graph;
-            foreach (var field in graph.GetType().GetFields().Where(f => f.Name.EndsWith("Button")))
-                field.SetValue(graph, new GameObject(field.Name, typeof(ExtraEventsButton)));
-            graph.TeleportToggle = new GameObject("TeleportToggle", typeof(Toggle));
-            graph.NorthImage = new GameObject("North");
-            host.SetActive(true);
-            EngineLoop.Step(0.02f);
-            cameras["TopViewCamera"].Teleport(new Vector3(0, 50, 0), Quaternion.Euler(60, 30, 0));
+            var graph = Graph<uScriptGraph_Interactive3DMapUIControls>("MapControls");
+            FSM().Transit<ApplicationFSM.Navigation>(false);
+            FSM().Transit<ApplicationFSM.Navigation.Walk>(cameras["WalkCamera"]);
 
             FSM().Transit<ApplicationFSM.Interactive3DMap>(cameras["TopViewCamera"]);
+            cameras["TopViewCamera"].Teleport(new Vector3(0, 50, 0), Quaternion.Euler(60, 30, 0));
             EngineLoop.Step(0.02f);
             Assert.True(graph.NorthImage.transform.rotation == Quaternion.Euler(0, 0, -30));
 
             var teleport = graph.TeleportToggle.GetComponent<Toggle>();
             teleport.OnPointerClick(Pointer);
             Assert.Equal(16, Cursor.texture.width);
-            // A right click meets nothing (physics is not simulated), so the map stays.
+            // A right click in the middle of the screen finds the ground where the camera looks, 57.7 away; the
+            // navigation comes back with the walk camera 10 above it.
+            UnityEngine.Input.mousePosition = new Vector3(Screen.width / 2f, Screen.height / 2f, 0);
             UnityEngine.Input.SetMouseButton(1, true);
             EngineLoop.Step(0.02f);
             UnityEngine.Input.SetMouseButton(1, false);
             EngineLoop.Step(0.02f);
-            Assert.Equal("Interactive3DMap", Modes());
+            Assert.Equal("Navigation Walk", Modes());
+            Assert.True(Vector3.Distance(cameras["WalkCamera"].Position, new Vector3(14.434f, 10f, 25f)) < 0.1f);
 
-            FSM().Transit<ApplicationFSM.Navigation>(true);
             cameras["TopViewCamera"].Teleport(Vector3.zero, Quaternion.identity);
             EngineLoop.Step(0.02f);
             Assert.False(teleport.isOn);

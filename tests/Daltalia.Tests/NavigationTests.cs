@@ -25,22 +25,33 @@ namespace Daltalia.Tests
         }
 
         /// <summary>
-        /// The scene's cameras under their registrator, the orbit view camera first active (the Cardboard camera's
-        /// head carries the VR rig's camera); a frame runs their Start.
+        /// The player's viewer scene, "Main_scene"; a frame runs its Start.
+        /// </summary>
+        internal static void LoadViewer()
+        {
+            Scenes.Register();
+            EngineLoop.LoadScene("Main_scene");
+            EngineLoop.Step(0.02f);
+        }
+
+        /// <summary>
+        /// A camera of the viewer's scene, active or not, by its name under the registrator.
+        /// </summary>
+        internal static T Camera<T>(string name) where T : UnityCamera
+        {
+            return GameObject.Find("Cameras").transform.Find(name).GetComponent<T>();
+        }
+
+        /// <summary>
+        /// The viewer's cameras, the orbit view camera first active (the Cardboard camera's head carries the VR
+        /// rig's camera).
         /// </summary>
         internal static void LoadCameras(out WalkCamera walk, out UnityCamera orbit, out CardboardCamera cardboard)
         {
-            var rig = new GameObject("Cameras");
-            rig.SetActive(false);
-            walk = AddCamera<WalkCamera>(rig, "WalkCamera");
-            orbit = AddCamera<UnityCamera>(rig, "OrbitViewCamera");
-            var go = new GameObject("CardboardCamera");
-            go.transform.SetParent(rig.transform, false);
-            new GameObject("Head", typeof(Camera), typeof(VRCamera)).transform.SetParent(go.transform, false);
-            cardboard = go.AddComponent<CardboardCamera>();
-            rig.AddComponent<UnityCameraRegistrator>().initialCamera = orbit;
-            rig.SetActive(true);
-            EngineLoop.Step(0.02f);
+            LoadViewer();
+            walk = Camera<WalkCamera>("WalkCamera");
+            orbit = Camera<UnityCamera>("OrbitViewCamera");
+            cardboard = Camera<CardboardCamera>("CardboardCamera");
         }
 
         /// <summary>
@@ -140,15 +151,11 @@ namespace Daltalia.Tests
             UnityCamera orbit;
             CardboardCamera cardboard;
             LoadCameras(out walk, out orbit, out cardboard);
-            var desktopUI = new GameObject("DesktopUI");
-            var cardboardUI = new GameObject("CardboardUI");
-            cardboardUI.SetActive(false);
+            var cardboardUI = GameObject.Find("PreviousApplicationState").GetComponent<uScript_GraphHost<uScriptGraph_PreviousApplicationState>>().Graph.CardboardPanel;
+            var desktopUI = GameObject.Find("DesktopUI");
             var terrain = new GameObject("Terrain").AddComponent<Terrain>();
             var handlers = new GameObject("StateHandlers");
             handlers.SetActive(false);
-            SetStates(handlers.AddComponent<ApplicationStateSwitchHandlerComponent>(),
-                new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardUI }, new[] { desktopUI } },
-                new object[] { ApplicationStateType.Default, new GameObject[0], new GameObject[0] });
             SetStates(handlers.AddComponent<ApplicationStateTerrainControlHandler>(),
                 new object[] { ApplicationStateType.NavigationCardboard, 10f },
                 new object[] { ApplicationStateType.Default, 50f });
