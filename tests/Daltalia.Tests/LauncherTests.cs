@@ -102,7 +102,6 @@ namespace Daltalia.Tests
             Scenes.Register();
             EngineLoop.Scenes["StartScene"] = () => Scenes.StartScreen(0.01f, 0.01f, "", "Launcher_scene", true);
             EngineLoop.Scenes["Launcher_scene"] = () => Scenes.LauncherScene(server.Url.TrimEnd('/'));
-            EngineLoop.Scenes["Start_scene_Chudov"] = () => new GameObject("Chudov");
             var project = Application.persistentDataPath + "/3dcontent/chudov/";
             EngineLoop.LoadScene("StartScene");
 
@@ -130,9 +129,24 @@ namespace Daltalia.Tests
             StepUntil(() => Shown() == "ButtonPlay,ButtonDelete");
             Click("ButtonPlay");
             StepUntil(() => Application.loadedLevelName == "Start_scene_Chudov");
-            Assert.NotNull(GameObject.Find("Chudov"));
+            // The project's start screen finds the main bundle where the launcher installed it.
+            Assert.Equal(project + "main_scene.ab", GameObject.Find("StartScene").GetComponent<uScript_GraphHost<uScriptGraph_StartScene>>().Graph.MainAssetBundlePath);
         }
     
+        [Fact]
+        public void PlayGoesOnThroughTheProjectsStartScreenToTheViewer()
+        {
+            Serve("chudov/pc", "data.bin", "start_scene.ab", "start", "main_scene.ab", "main");
+            Scenes.Register();
+            EngineLoop.Scenes["StartScene"] = () => Scenes.StartScreen(0.01f, 0.01f, "", "Launcher_scene", true);
+            EngineLoop.Scenes["Launcher_scene"] = () => Scenes.LauncherScene(server.Url.TrimEnd('/'));
+
+            var output = PlayerTests.Run("StartScene", "wait 40", "click ButtonDownload", "wait 30", "click ButtonPlay", "wait 300", "print");
+
+            Assert.Contains("scene Start_scene_Chudov", output);
+            Assert.Contains("camera OrbitViewCamera", output.Substring(output.IndexOf("scene Main_scene")));
+        }
+
         [Fact]
         public void TheOldLauncherDownloadsTheBundlesCheckedByTheServersDescriptorAndOffersAnUpdate()
         {

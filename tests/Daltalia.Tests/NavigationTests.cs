@@ -145,6 +145,36 @@ namespace Daltalia.Tests
         }
 
         [Fact]
+        public void TheWalkCameraStandsOnTheGroundAndWalkingInAndOutOfTheZoneSwitchesItsMarkers()
+        {
+            WalkCamera walk;
+            UnityCamera orbit;
+            CardboardCamera cardboard;
+            LoadCameras(out walk, out orbit, out cardboard);
+            var interior = GameObject.Find("InfoMarkers").GetComponent<uScript_GraphHost<uScriptGraph_BaryshnikovInteriorInfoMarkers>>().Graph.InteriorInfoMarkersList[0];
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+            System.Action<float, int> walkFor = (axis, frames) =>
+            {
+                UnityEngine.Input.SetAxis("Vertical", axis);
+                for (var i = 0; i < frames; i++)
+                    EngineLoop.Step(0.05f);
+            };
+
+            // Down from the orbit view's height of 5 to the ground, where the box 2 high stands at 1.
+            walkFor(0f, 40);
+            Assert.Equal(1f, walk.Position.y, 4);
+            Assert.False(interior.activeSelf);
+            // 3 forward at 2 a second: its front, at 6.5, is inside the zone from 8 to 2 before the start.
+            walkFor(1f, 30);
+            Assert.True(interior.activeSelf);
+            Assert.Equal(1f, walk.Position.y, 4);
+            walkFor(-1f, 30);
+            Assert.False(interior.activeSelf);
+        }
+
+        [Fact]
         public void CardboardModeSwitchesTheSceneObjectsAndTreeDistance()
         {
             WalkCamera walk;

@@ -14,6 +14,14 @@ namespace Daltalia.Tests
         {
             EngineLoop.Scenes["StartScene"] = () => Scenes.StartScreen(0.2f, 0.2f, mainAssetBundlePath, "Launcher_scene", true);
             EngineLoop.Scenes["Launcher_scene"] = () => new GameObject("Launcher");
+            return Run("StartScene", input);
+        }
+
+        /// <summary>
+        /// The player's loop from that scene with those input lines; what it prints, with the log.
+        /// </summary>
+        internal static string Run(string scene, params string[] input)
+        {
             var lines = new BlockingCollection<string>();
             foreach (var line in input)
                 lines.Add(line);
@@ -23,7 +31,7 @@ namespace Daltalia.Tests
             System.Console.SetOut(output);
             try
             {
-                Player.Run("StartScene", lines, output);
+                Player.Run(scene, lines, output);
             }
             finally
             {
