@@ -216,7 +216,11 @@ public static class Scenes
             navigation.Activate();
             flyState.Activate(fly);
         });
-        ModeButton(modes, "OrbitViewButton", () => orbitState.Activate(orbit));
+        ModeButton(modes, "OrbitViewButton", () =>
+        {
+            navigation.Activate();
+            orbitState.Activate(orbit);
+        });
         ModeButton(modes, "MapButton", () => mapState.Activate(top));
         ModeButton(modes, "CardboardButton", () =>
         {
