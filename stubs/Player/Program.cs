@@ -199,8 +199,9 @@ public static class Player
     }
 
     /// <summary>
-    /// The scene's lightmaps, then the active objects, as a tree, with their UI texts, toggle states, slider values,
-    /// image and material colours, terrains' tree billboard distances, videos and audio.
+    /// The scene's lightmaps and the active cameras of the project with their poses, then the active objects, as a
+    /// tree, with their UI texts, toggle states, slider values, image colours and sprite sizes, material colours,
+    /// terrains' tree billboard distances, videos and audio.
     /// </summary>
     public static void Print(TextWriter output)
     {
@@ -208,6 +209,10 @@ public static class Player
         if (LightmapSettings.lightmaps.Length > 0)
         {
             output.WriteLine("  lightmaps " + string.Join(" ", LightmapSettings.lightmaps.Select(lightmap => (lightmap.lightmapFar != null ? lightmap.lightmapFar.name : "-") + "/" + (lightmap.lightmapNear != null ? lightmap.lightmapNear.name : "-"))));
+        }
+        foreach (var camera in UnityEngine.Object.FindObjectsOfType<Daltalia.Cameras.UnityCamera>())
+        {
+            output.WriteLine("  camera " + camera.name + " position " + camera.Position + " rotation " + camera.Rotation.eulerAngles);
         }
         foreach (var root in UnityEngine.Object.FindObjectsOfType<GameObject>().Where(go => go.transform.parent == null && (go.hideFlags & HideFlags.HideInHierarchy) == 0))
         {
@@ -234,6 +239,10 @@ public static class Player
         foreach (var image in go.GetComponents<Image>())
         {
             line += "  image " + image.color;
+            if (image.sprite != null && image.sprite.texture != null)
+            {
+                line += " sprite " + image.sprite.texture.width + "x" + image.sprite.texture.height;
+            }
         }
         foreach (var material in go.GetComponents<Renderer>().SelectMany(renderer => renderer.materials))
         {

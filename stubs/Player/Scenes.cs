@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using Daltalia.ApplicationStates;
+using Daltalia.Camearas;
 using Daltalia.Cameras;
 using Daltalia.ContentStates;
 using Daltalia.DependencyInjection;
@@ -12,6 +13,7 @@ using Daltalia.IO.Tools;
 using Daltalia.LightMapping;
 using Daltalia.QuavaRel.Client;
 using Daltalia.UI;
+using Daltalia.VirtualJoystick;
 using Daltalia.Vive;
 using UnityEngine;
 using UnityEngine.Events;
@@ -34,13 +36,8 @@ public static class Scenes
             new GameObject("Client").AddComponent<ClientBehavior>();
         };
         EngineLoop.Scenes["PAK_ClientScene_scene"] = PakClientScene;
-        EngineLoop.Scenes["Main_scene"] = () =>
-        {
-            BuildData();
-            new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
-            ViewerPanels();
-            ViewerTourAndVive();
-        };
+        EngineLoop.Scenes["Start_scene_Chudov"] = () => StartScreen(2f, 1.5f, InstalledMainBundle(), "Main_scene", true);
+        EngineLoop.Scenes["Main_scene"] = MainScene;
     }
 
     /// <summary>
@@ -152,6 +149,255 @@ public static class Scenes
         });
     }
 
+    /// <summary>
+    /// The main bundle of the launcher's project where the launcher installs it, found as the project's start scene
+    /// finds its files, its project being the launcher's project's folder under the launcher's 3dcontent folder.
+    /// </summary>
+    static string InstalledMainBundle()
+    {
+        string directory, startBundleUrl, startBundleFile, startBundleLocalUrl, descUrl, mainBundleUrl, descFile, mainBundleFile, descLocalUrl, mainBundleLocalUrl;
+        new uScriptGraph_GetLoadPaths().In(new object[] { "" }, new object[] { "3dcontent" + new uScriptGraph_LauncherNew().Project }, out directory, out startBundleUrl, out startBundleFile, out startBundleLocalUrl, out descUrl, out mainBundleUrl, out descFile, out mainBundleFile, out descLocalUrl, out mainBundleLocalUrl);
+        return mainBundleFile;
+    }
+
+    /// <summary>
+    /// The 3D viewer: the build data, the cameras, the ground and a zone with its snow and info markers, the
+    /// graphs of the back button, the map and the touch navigation, the components that the modes switch (the
+    /// Cardboard mode shows its panel in place of the desktop's interface), and a button for each mode.
+    /// </summary>
+    public static void MainScene()
+    {
+        BuildData();
+        new GameObject("_uScript").AddComponent<uScript_MasterComponent>();
+        var rig = new GameObject("Cameras");
+        rig.SetActive(false);
+        var walk = WalkCamera(rig);
+        var fly = FlyCamera(rig);
+        var orbit = OrbitViewCamera(rig);
+        var top = TopViewCamera(rig);
+        var cardboard = CardboardCamera(rig);
+        rig.AddComponent<UnityCameraRegistrator>().initialCamera = orbit.GetComponent<UnityCamera>();
+        rig.SetActive(true);
+        Add<BoxCollider>("Ground", ground =>
+        {
+            ground.transform.position = new Vector3(0f, -0.5f, 0f);
+            ground.size = new Vector3(200f, 1f, 200f);
+        });
+        Zone();
+        var back = new GameObject("Back", typeof(Button));
+        var cardboardPanel = Screen("CardboardPanel");
+        Add<uScript_GraphHost<uScriptGraph_PreviousApplicationState>>("PreviousApplicationState", host =>
+        {
+            host.Graph.Button = back;
+            host.Graph.CardboardPanel = cardboardPanel;
+        });
+        Map();
+        TouchNavigation();
+        Add<InputEventCursorLocker>("CursorLocker", locker =>
+        {
+            Set(locker, "axes", new string[0]);
+            Set(locker, "keys", new[] { "mouse 0" });
+            Set(locker, "buttons", new[] { "Fire1" });
+        });
+        var desktop = new GameObject("DesktopUI");
+        var touch = new GameObject("TouchUI");
+        var canvas = ViewerPanels(orbit.GetComponentInChildren<Camera>());
+        Add<ApplicationStateSwitchHandlerComponent>("ApplicationStateSwitchHandler", handler => States(handler,
+            new object[] { ApplicationStateType.NavigationCardboard, new[] { cardboardPanel }, new[] { desktop, canvas } },
+            new object[] { ApplicationStateType.Default, new[] { desktop, canvas }, new[] { cardboardPanel } }));
+        var modes = new GameObject("ModeButtons");
+        var navigation = new uScriptAct_NavigationState();
+        var walkState = new uScriptAct_NavigationWalkState();
+        var flyState = new uScriptAct_NavigationFlyState();
+        var orbitState = new uScriptAct_OrbitViewState();
+        var mapState = new uScriptAct_Interactive3DMap();
+        var cardboardState = new uScriptAct_NavigationCardboardState();
+        ModeButton(modes, "WalkButton", () =>
+        {
+            navigation.Activate();
+            walkState.Activate(walk);
+        });
+        ModeButton(modes, "FlyButton", () =>
+        {
+            navigation.Activate();
+            flyState.Activate(fly);
+        });
+        ModeButton(modes, "OrbitViewButton", () =>
+        {
+            navigation.Activate();
+            orbitState.Activate(orbit);
+        });
+        ModeButton(modes, "MapButton", () => mapState.Activate(top));
+        ModeButton(modes, "CardboardButton", () =>
+        {
+            navigation.Activate();
+            cardboardState.Activate(cardboard);
+        });
+        Add<TouchModeChangeParentSwitcher>("ModeButtonsPlace", switcher =>
+        {
+            switcher.obj = modes;
+            switcher.parentInDefault = desktop.transform;
+            switcher.parentInTouch = touch.transform;
+        });
+        ViewerTourAndVive(rig, desktop, canvas);
+    }
+
+    /// <summary>
+    /// A camera as the scene holds it: an object with its camera component and a child with the engine's camera.
+    /// </summary>
+    static GameObject AddCamera<T>(GameObject rig, string name, params Type[] head) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(rig.transform, false);
+        var camera = new GameObject(head.Length > 0 ? "Head" : "Camera", typeof(Camera));
+        camera.tag = "MainCamera";
+        foreach (var type in head)
+        {
+            camera.AddComponent(type);
+        }
+        camera.transform.SetParent(go.transform, false);
+        go.AddComponent<T>();
+        return go;
+    }
+
+    /// <summary>The walk camera stands on the ground, looking along the z axis.</summary>
+    static GameObject WalkCamera(GameObject rig)
+    {
+        var walk = AddCamera<WalkCamera>(rig, "WalkCamera");
+        walk.transform.position = new Vector3(0f, 1f, 0f);
+        return walk;
+    }
+
+    /// <summary>The fly camera.</summary>
+    static GameObject FlyCamera(GameObject rig)
+    {
+        return AddCamera<FlyCamera>(rig, "FlyCamera");
+    }
+
+    /// <summary>The orbit view camera, first active, turning on its own after a wait without input.</summary>
+    static GameObject OrbitViewCamera(GameObject rig)
+    {
+        var orbit = AddCamera<OrbitViewCamera>(rig, "OrbitViewCamera");
+        orbit.AddComponent<OrbitViewWaitRotate>();
+        orbit.transform.position = new Vector3(0f, 5f, -10f);
+        return orbit;
+    }
+
+    /// <summary>
+    /// The 3D map's camera high above the ground, looking down at 60 degrees, which the map keeps.
+    /// </summary>
+    static GameObject TopViewCamera(GameObject rig)
+    {
+        var top = AddCamera<TopViewCamera>(rig, "TopViewCamera");
+        top.transform.position = new Vector3(0f, 50f, 0f);
+        top.transform.rotation = Quaternion.Euler(60f, 0f, 0f);
+        return top;
+    }
+
+    /// <summary>The Cardboard camera, whose head carries the VR rig's camera.</summary>
+    static GameObject CardboardCamera(GameObject rig)
+    {
+        return AddCamera<CardboardCamera>(rig, "CardboardCamera", typeof(VRCamera));
+    }
+
+    /// <summary>
+    /// A zone in front of the walk camera, which keeps the count of those inside it: its snow graph fades the
+    /// snow's tint as the count turns 1 and back as it turns 0, and the info markers graph shows the interior's
+    /// markers while the count is above 0, else the exterior's and the snow.
+    /// </summary>
+    static void Zone()
+    {
+        var snow = new GameObject("Snow", typeof(Renderer));
+        snow.GetComponent<Renderer>().materials = new[] { new Material() };
+        Add<BoxCollider>("Interior", zone =>
+        {
+            zone.transform.position = new Vector3(0f, 1.5f, -5f);
+            zone.size = new Vector3(10f, 3f, 6f);
+            zone.isTrigger = true;
+            zone.gameObject.AddComponent<TriggerCount>();
+            var graph = zone.gameObject.AddComponent<uScript_GraphHost<uScriptGraph_Snow>>().Graph;
+            graph.Particles = snow;
+            graph.Trigger = zone.gameObject;
+        });
+        var interior = Screen("InteriorMarker");
+        Add<uScript_GraphHost<uScriptGraph_BaryshnikovInteriorInfoMarkers>>("InfoMarkers", host =>
+        {
+            host.Graph.Trigger = GameObject.Find("Interior");
+            host.Graph.Exterior = new GameObject("Exterior");
+            host.Graph.ExteriorInfoMarkersList = new[] { new GameObject("ExteriorMarker") };
+            host.Graph.InteriorInfoMarkersList = new[] { interior };
+            host.Graph.Snow = snow;
+        });
+    }
+
+    /// <summary>
+    /// The map's toggle and its graph, the panel that shows in the map with the map's buttons, teleport toggle and
+    /// north image, and the graph of those controls.
+    /// </summary>
+    static void Map()
+    {
+        var panel = Screen("MapControlsPanel", typeof(RectTransform));
+        Add<uScript_GraphHost<uScriptGraph_Interactive3DMap>>("MapToggle", host =>
+        {
+            host.gameObject.AddComponent<Toggle>();
+            host.Graph.ControlsPanel = panel;
+        });
+        Add<uScript_GraphHost<uScriptGraph_Interactive3DMapUIControls>>("MapControls", host =>
+        {
+            foreach (var field in host.Graph.GetType().GetFields())
+            {
+                if (field.Name.EndsWith("Button"))
+                {
+                    field.SetValue(host.Graph, Control(panel, field.Name, typeof(ExtraEventsButton)));
+                }
+            }
+            host.Graph.TeleportToggle = Control(panel, "TeleportToggle", typeof(Toggle));
+            host.Graph.NorthImage = Control(panel, "North", typeof(Image));
+        });
+    }
+
+    /// <summary>
+    /// The touch navigation: its graph, the joystick that it shows in the walk and fly modes with its presenter,
+    /// and the touch buttons that walk forward and back.
+    /// </summary>
+    static void TouchNavigation()
+    {
+        var joystick = new GameObject("VirtualJoystick", typeof(RectTransform));
+        joystick.SetActive(false);
+        ((RectTransform)joystick.transform).anchoredPosition = new Vector2(150f, 150f);
+        ((RectTransform)joystick.transform).sizeDelta = new Vector2(200f, 200f);
+        joystick.AddComponent<UnityVirtualJoystickView>().stick = (RectTransform)Control(joystick, "Stick", typeof(Image)).transform;
+        joystick.AddComponent<VirtualJoystickPresenter>().VirtualJoystickSettings = new VirtualJoystickSettings();
+        // The joystick's position walks the camera, as a graph on its event node would.
+        var move = new uScriptAct_CallActionWithFloatParam();
+        joystick.AddComponent<uScript_VirtualJoystickOnPositionChanged>().PositionChanged += (sender, args) =>
+        {
+            move.Call("Daltalia.Cameras.InteractiveCameraMechanic", "MoveForwardBack", args.Position.y);
+            move.Call("Daltalia.Cameras.InteractiveCameraMechanic", "MoveLeftRight", args.Position.x);
+        };
+        joystick.SetActive(true);
+        var gui = new GameObject("GUI_Touch", typeof(RectTransform));
+        foreach (var name in new[] { "Up", "Down" })
+        {
+            var button = Control(gui, name, typeof(ExtraEventsButton));
+            ((RectTransform)button.transform).anchoredPosition = new Vector2(100f, name == "Up" ? 200f : 100f);
+            ((RectTransform)button.transform).sizeDelta = new Vector2(80f, 80f);
+        }
+        new GameObject("TouchNavigation").AddComponent<uScript_GraphHost<uScript_VirtualJoystick>>();
+    }
+
+    static GameObject Control(GameObject parent, string name, Type component)
+    {
+        var go = new GameObject(name, typeof(RectTransform), component);
+        go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+
+    static void ModeButton(GameObject parent, string name, UnityAction enter)
+    {
+        Control(parent, name, typeof(Button)).GetComponent<Button>().onClick.AddListener(enter);
+    }
+
     static GameObject Child(GameObject parent, string name, params Type[] components)
     {
         var go = new GameObject(name, components);
@@ -191,9 +437,9 @@ public static class Scenes
     /// The viewer's panels and helpers: the quality settings (the two settings graphs, the presets' levels and the
     /// machines' matrix), the languages, the colour picker and the combo box, a content state's lightmaps, the
     /// popup windows and the idle panel, the debug panel and its activator, analytics and rating, the terrain
-    /// with its mode handlers, and the camera helpers with the camera that they follow.
+    /// with its trees' handler, and the camera helpers about the viewer's first camera; the canvas is returned.
     /// </summary>
-    public static void ViewerPanels()
+    static GameObject ViewerPanels(Camera view)
     {
         Add<QualityContentLevels>("QualityContentLevels", levels => levels.qualityLevelsPC = QualitySettings.names.Select(name => new QualityContentLevels.QualityLevelPresetPC
         {
@@ -233,8 +479,9 @@ public static class Scenes
         hint.AddComponent<ObjectDisableByTimer>();
         canvas.SetActive(true);
 
-        TerrainAndModes(canvas);
-        CameraHelpers();
+        Terrain();
+        CameraHelpers(view);
+        return canvas;
     }
 
     /// <summary>
@@ -365,10 +612,9 @@ public static class Scenes
     }
 
     /// <summary>
-    /// The terrain with its trees, whose billboard distance follows the mode (10 in Cardboard, else 50), and the
-    /// mode's objects: the canvas is hidden in Cardboard.
+    /// The terrain with its trees, whose billboard distance follows the mode (10 in Cardboard, else 50).
     /// </summary>
-    static void TerrainAndModes(GameObject canvas)
+    static void Terrain()
     {
         var pine = Screen("Pine");
         var terrain = new GameObject("Terrain", typeof(Terrain));
@@ -380,9 +626,6 @@ public static class Scenes
         terrain.AddComponent<ScaleTerrainTrees>().treePrefabs = new UnityEngine.Object[] { pine };
         var handlers = new GameObject("ModeHandlers");
         handlers.SetActive(false);
-        States(handlers.AddComponent<ApplicationStateSwitchHandlerComponent>(),
-            new object[] { ApplicationStateType.NavigationCardboard, new GameObject[0], new[] { canvas } },
-            new object[] { ApplicationStateType.Default, new GameObject[0], new GameObject[0] });
         States(handlers.AddComponent<ApplicationStateTerrainControlHandler>(),
             new object[] { ApplicationStateType.NavigationCardboard, 10f },
             new object[] { ApplicationStateType.Default, 50f });
@@ -410,38 +653,33 @@ public static class Scenes
     }
 
     /// <summary>
-    /// The camera of the panels, the main and active one, with the image effects; the overlay camera that follows
-    /// it; a billboard and a sign that fade with its distance, and a label that it keeps in front of it.
+    /// The image effects on the viewer's first camera; the overlay camera that follows the main one; a billboard
+    /// and a sign that fade with the active camera's distance, and a label that the first camera keeps in front of it.
     /// </summary>
-    static void CameraHelpers()
+    static void CameraHelpers(Camera view)
     {
-        var rig = new GameObject("PanelsCamera");
-        rig.SetActive(false);
-        var view = Child(Child(rig, "ViewCamera"), "Camera", typeof(Camera), typeof(GrayscaleSmoothEffect), typeof(SepiaToneSmoothEffect));
-        view.tag = "MainCamera";
-        view.GetComponent<SepiaToneSmoothEffect>().shader = Shader.Find("Hidden/Sepia Tone Smooth Effect");
-        rig.AddComponent<UnityCameraRegistrator>().initialCamera = view.transform.parent.gameObject.AddComponent<UnityCamera>();
-        rig.SetActive(true);
+        view.gameObject.AddComponent<GrayscaleSmoothEffect>();
+        view.gameObject.AddComponent<SepiaToneSmoothEffect>().shader = Shader.Find("Hidden/Sepia Tone Smooth Effect");
         new GameObject("OverlayCamera", typeof(Camera), typeof(FollowMainCamera));
         var sign = new GameObject("Billboard", typeof(Renderer), typeof(CameraFacingBillboard), typeof(CameraFadeImage));
         sign.GetComponent<Renderer>().materials = new[] { new Material() };
-        sign.transform.position = new Vector3(0, 0, 325);
+        sign.transform.position = new Vector3(0, 5, 315);
         var label = new GameObject("Sign", typeof(RectTransform), typeof(Image), typeof(CameraFadeImageUI));
-        label.transform.position = new Vector3(0, 0, 600);
-        new GameObject("Compass", typeof(CameraAligner)).GetComponent<CameraAligner>().targetCamera = view.GetComponent<Camera>();
+        label.transform.position = new Vector3(0, 5, 590);
+        new GameObject("Compass", typeof(CameraAligner)).GetComponent<CameraAligner>().targetCamera = view;
     }
 
     /// <summary>
     /// The viewer's virtual tour and Vive rig. The tour: a sequence of 10 s, its voice from 0 s in the
     /// language of the interface (a silent placeholder clip a language), its image fading in from 1 s and out by
     /// 7 s, its caption from 2 s to 6 s; the tour camera, inactive until the tour's button; the tour's buttons,
-    /// which call the tour's state and sequencer nodes as a graph does. Vive: the camera "ViveWalkCamera"
-    /// (headset and two controllers, devices 1 and 2) under its registrator; the objects of Vive mode, which
-    /// ViveStartUp activates when the headset is there (the nav mesh, a scene-select object in front of the
-    /// head, the context menu's activator and menu, whose trigger clicks the tour's buttons in turn), and the
-    /// desktop's tour buttons, which it deactivates.
+    /// which call the tour's state and sequencer nodes as a graph does, on the desktop's interface. Vive: the camera
+    /// "ViveWalkCamera" (headset and two controllers, devices 1 and 2) among the viewer's cameras; the objects of
+    /// Vive mode, which ViveStartUp activates when the headset is there (the nav mesh, a scene-select object in
+    /// front of the head, the context menu's activator and menu, whose trigger clicks the tour's buttons in turn),
+    /// and the desktop's interface and the panels' canvas, which it deactivates.
     /// </summary>
-    static void ViewerTourAndVive()
+    static void ViewerTourAndVive(GameObject rig, GameObject desktop, GameObject canvas)
     {
         var tour = Add<USSequencer>("Tour", sequence =>
         {
@@ -478,9 +716,9 @@ public static class Scenes
             toggle.TurnOn(new[] { tourCamera }, false);
             tourState.Activate();
         };
-        var desktop = new GameObject("TourButtons");
+        var buttons = Child(desktop, "TourButtons");
         var menu = Screen("ViveMenu");
-        foreach (var panel in new[] { desktop, menu })
+        foreach (var panel in new[] { buttons, menu })
         {
             TourButton(panel, "TourButton", enter);
             TourButton(panel, "TourPlay", playing.Activate);
@@ -489,7 +727,6 @@ public static class Scenes
         }
         menu.AddComponent<CyclickButtonsClicker>();
 
-        var rig = Screen("ViveCameras");
         var vive = new GameObject("ViveWalkCamera");
         vive.transform.SetParent(rig.transform, false);
         var head = new GameObject("Head", typeof(Camera));
@@ -505,8 +742,6 @@ public static class Scenes
             return controller;
         });
         var viveCamera = vive.AddComponent<ViveCamera>();
-        rig.AddComponent<UnityCameraRegistrator>().initialCamera = viveCamera;
-        rig.SetActive(true);
 
         var objects = Screen("ViveObjects");
         var navMesh = new GameObject("ViveNavMesh", typeof(ViveNavMesh));
@@ -524,7 +759,7 @@ public static class Scenes
         Add<ViveStartUp>("ViveStartUp", startUp =>
         {
             startUp.toActivate = new[] { objects };
-            startUp.toDctivate = new[] { desktop };
+            startUp.toDctivate = new[] { desktop, canvas };
             startUp.viveCamera = viveCamera;
         });
     }
@@ -545,5 +780,11 @@ public static class Scenes
         var go = new GameObject(name, typeof(Button));
         go.transform.SetParent(panel.transform, false);
         go.GetComponent<Button>().onClick.AddListener(click);
+    }
+
+    /// <summary>A private serialized field, as the scene file gives it.</summary>
+    static void Set(object component, string field, object value)
+    {
+        component.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(component, value);
     }
 }

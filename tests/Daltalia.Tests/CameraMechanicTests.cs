@@ -88,7 +88,7 @@ namespace Daltalia.Tests
         public void TheMapsButtonsTurnZoomAndMoveItsCameraWhichTheCompassFollowsAndADragPansIt()
         {
             var top = MapCamera();
-            var graph = ModeGraphTests.MapControls();
+            var graph = ModeGraphTests.Graph<uScriptGraph_Interactive3DMapUIControls>("MapControls");
             var centre = Ground(top, new Vector2(960, 540));
 
             // Turning and zooming keep the ground point at the centre of the view.
@@ -113,23 +113,18 @@ namespace Daltalia.Tests
         [Fact]
         public void AMouseDragTurnsTheOrbitViewAboutItsTargetAndTheWheelTakesItNearer()
         {
-            var locker = new GameObject("CursorLocker");
-            locker.SetActive(false);
-            var lockOnPress = locker.AddComponent<InputEventCursorLocker>();
-            NavigationTests.Set(lockOnPress, "axes", new string[0]);
-            NavigationTests.Set(lockOnPress, "keys", new[] { "mouse 0" });
-            NavigationTests.Set(lockOnPress, "buttons", new string[0]);
-            locker.SetActive(true);
             var orbit = OrbitCamera();
 
             UnityEngine.Input.SetAxis("Mouse X", 10f);
             Frame();
             Assert.True(orbit.Position == new Vector3(0, 0, -10));
+            UnityEngine.Input.SetAxis("Mouse X", 0f);
             UnityEngine.Input.SetMouseButton(0, true);
             Frame();
-            UnityEngine.Input.SetAxis("Mouse X", 0f);
+            UnityEngine.Input.SetAxis("Mouse X", 10f);
             UnityEngine.Input.SetAxis("Mouse ScrollWheel", 0.1f);
             Frame();
+            UnityEngine.Input.SetAxis("Mouse X", 0f);
             UnityEngine.Input.SetAxis("Mouse ScrollWheel", 0f);
             UnityEngine.Input.SetMouseButton(0, false);
             Frame();
@@ -157,11 +152,7 @@ namespace Daltalia.Tests
         public void ATouchBegunOnTheJoystickWalksTheCameraThroughItsModel()
         {
             var walk = Navigate<ApplicationFSM.Navigation.Walk>("WalkCamera");
-            var joystick = Joystick();
-            // What a graph on the joystick's events does: its position walks the camera.
-            var walkNode = new uScriptAct_CallActionWithFloatParam();
-            joystick.GetComponent<uScript_VirtualJoystickOnPositionChanged>().PositionChanged +=
-                (sender, args) => walkNode.Call("Daltalia.Cameras.InteractiveCameraMechanic", "MoveForwardBack", args.Position.y);
+            var joystick = GameObject.Find("VirtualJoystick");
             var start = walk.Position;
 
             ModeGraphTests.Touch(0, TouchPhase.Began, 150, 150);

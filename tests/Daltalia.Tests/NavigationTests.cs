@@ -25,22 +25,23 @@ namespace Daltalia.Tests
         }
 
         /// <summary>
-        /// The scene's cameras under their registrator, the orbit view camera first active (the Cardboard camera's
-        /// head carries the VR rig's camera); a frame runs their Start.
+        /// A camera of the viewer's scene, active or not, by its name under the registrator.
+        /// </summary>
+        internal static T Camera<T>(string name) where T : UnityCamera
+        {
+            return GameObject.Find("Cameras").transform.Find(name).GetComponent<T>();
+        }
+
+        /// <summary>
+        /// The viewer's cameras, the orbit view camera first active (the Cardboard camera's head carries the VR
+        /// rig's camera).
         /// </summary>
         internal static void LoadCameras(out WalkCamera walk, out UnityCamera orbit, out CardboardCamera cardboard)
         {
-            var rig = new GameObject("Cameras");
-            rig.SetActive(false);
-            walk = AddCamera<WalkCamera>(rig, "WalkCamera");
-            orbit = AddCamera<UnityCamera>(rig, "OrbitViewCamera");
-            var go = new GameObject("CardboardCamera");
-            go.transform.SetParent(rig.transform, false);
-            new GameObject("Head", typeof(Camera), typeof(VRCamera)).transform.SetParent(go.transform, false);
-            cardboard = go.AddComponent<CardboardCamera>();
-            rig.AddComponent<UnityCameraRegistrator>().initialCamera = orbit;
-            rig.SetActive(true);
-            EngineLoop.Step(0.02f);
+            ViewerPanelTests.LoadMainScene();
+            walk = Camera<WalkCamera>("WalkCamera");
+            orbit = Camera<UnityCamera>("OrbitViewCamera");
+            cardboard = Camera<CardboardCamera>("CardboardCamera");
         }
 
         internal static void Set(object component, string field, object value)
@@ -116,13 +117,44 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void CardboardModeSwitchesTheViewersObjectsAndTreeDistance()
+        public void TheWalkCameraStandsOnTheGroundAndWalkingInAndOutOfTheZoneSwitchesItsMarkers()
         {
-            ViewerPanelTests.LoadMainScene();
             WalkCamera walk;
             UnityCamera orbit;
             CardboardCamera cardboard;
             LoadCameras(out walk, out orbit, out cardboard);
+            var interior = GameObject.Find("InfoMarkers").GetComponent<uScript_GraphHost<uScriptGraph_BaryshnikovInteriorInfoMarkers>>().Graph.InteriorInfoMarkersList[0];
+            var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
+            fsm.Transit<ApplicationFSM.Navigation>(false);
+            fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
+            System.Action<float, int> walkFor = (axis, frames) =>
+            {
+                UnityEngine.Input.SetAxis("Vertical", axis);
+                for (var i = 0; i < frames; i++)
+                    EngineLoop.Step(0.05f);
+            };
+
+            // Down from the orbit view's height of 5 to the ground, where the box 2 high stands at 1.
+            walkFor(0f, 40);
+            Assert.Equal(1f, walk.Position.y, 4);
+            Assert.False(interior.activeSelf);
+            // 3 forward at 2 a second: its front, at 6.5, is inside the zone from 8 to 2 before the start.
+            walkFor(1f, 30);
+            Assert.True(interior.activeSelf);
+            Assert.Equal(1f, walk.Position.y, 4);
+            walkFor(-1f, 30);
+            Assert.False(interior.activeSelf);
+        }
+
+        [Fact]
+        public void CardboardModeSwitchesTheSceneObjectsAndTreeDistance()
+        {
+            WalkCamera walk;
+            UnityCamera orbit;
+            CardboardCamera cardboard;
+            LoadCameras(out walk, out orbit, out cardboard);
+            var cardboardUI = GameObject.Find("PreviousApplicationState").GetComponent<uScript_GraphHost<uScriptGraph_PreviousApplicationState>>().Graph.CardboardPanel;
+            var desktopUI = GameObject.Find("DesktopUI");
             var canvas = GameObject.Find("Canvas");
             var terrain = GameObject.Find("Terrain").GetComponent<Terrain>();
             var fsm = RootContext.GetContainer().Resolve<ApplicationFSM>();
@@ -130,13 +162,13 @@ namespace Daltalia.Tests
 
             fsm.Transit<ApplicationFSM.Navigation.Cardboard>(cardboard);
 
-            Assert.False(canvas.activeSelf);
+            Assert.True(cardboardUI.activeSelf && !desktopUI.activeSelf && !canvas.activeSelf);
             Assert.Equal(10f, terrain.treeBillboardDistance);
             Assert.Equal(ApplicationStateType.NavigationCardboard, RootContext.GetContainer().Resolve<ApplicationStateSwitchHandler>().StateType);
 
             fsm.Transit<ApplicationFSM.Navigation.Walk>(walk);
 
-            Assert.True(canvas.activeSelf);
+            Assert.True(!cardboardUI.activeSelf && desktopUI.activeSelf && canvas.activeSelf);
             Assert.Equal(50f, terrain.treeBillboardDistance);
         }
     }
