@@ -107,7 +107,7 @@ public static class Player
                     Input.SetButton(words[1], words[2] == "down");
                     return 0;
                 case "axis":
-                    Input.SetAxis(words[1], Number(words[2]));
+                    Input.SetAxis(string.Join(" ", words, 1, words.Length - 2), Number(words[words.Length - 1]));
                     return 0;
                 case "mouse":
                     if (words[2] == "down" || words[2] == "up")

@@ -729,6 +729,7 @@ public static class Scenes
 
         var vive = new GameObject("ViveWalkCamera");
         vive.transform.SetParent(rig.transform, false);
+        vive.transform.position = new Vector3(0f, 1f, 0f);
         var head = new GameObject("Head", typeof(Camera));
         head.transform.SetParent(vive.transform, false);
         head.transform.localPosition = new Vector3(0f, 1.6f, 0f);
