@@ -7,7 +7,8 @@ using UnityEngine;
 namespace Daltalia.Tests
 {
     /// <summary>
-    /// Each test starts on an empty engine stand-in with application folders of its own.
+    /// Each test starts on an empty engine stand-in with application folders of its own and, as each run
+    /// of the program, a new quality preset manager.
     /// </summary>
     public abstract class EngineTest : IDisposable
     {
@@ -16,6 +17,7 @@ namespace Daltalia.Tests
         protected EngineTest()
         {
             EngineLoop.Reset();
+            QualityTests.NewPresetManager();
             Application.persistentDataPath = Path.Combine(Root, "persistent");
             Application.temporaryCachePath = Path.Combine(Root, "temp");
         }

@@ -13,11 +13,6 @@ namespace Daltalia.Tests
 {
     public class QualityTests : EngineTest
     {
-        public QualityTests()
-        {
-            NewPresetManager();
-        }
-
         /// <summary>
         /// The preset manager lives as long as the program does: each test, as each run, has a new one.
         /// </summary>
