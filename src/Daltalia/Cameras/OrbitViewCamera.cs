@@ -21,6 +21,7 @@ namespace Daltalia.Cameras
 		private OrbitViewCameraMechanic cameraMechanic;
 		private OrbitViewTransformFilter orbitViewTransformFilter;
 		private OrbitViewSmoothInterpolator orbitViewSmoothInterpolator;
+		private bool inputAdded;
 
 		/// <summary>
 		/// The filter and the smoothing turn the camera about the mechanic's target too.
@@ -57,10 +58,15 @@ namespace Daltalia.Cameras
 			return orbitViewTransformFilter;
 		}
 
+		/// <summary>
+		/// Called on enable and on disable in turn; a disable as the object is destroyed finds it still
+		/// active in the hierarchy, so the handlers go by whether they were added.
+		/// </summary>
 		protected override void OnActiveChanged()
 		{
 			base.OnActiveChanged();
-			if (gameObject.activeInHierarchy)
+			inputAdded = !inputAdded;
+			if (inputAdded)
 			{
 				cameraInput.AddAxisHandler("Mouse X", cameraMechanic.RotateLeftRight);
 				cameraInput.AddAxisHandler("Mouse Y", cameraMechanic.RotateUpDown);
