@@ -1,16 +1,23 @@
 // Stand-in for uScript's standard Interpolate nodes, linear or smoothed, over seconds of the engine's clock.
+using System;
 using UnityEngine;
 
 /// <summary>
 /// From startValue to endValue in time seconds; the graph polls Driven each frame while it returns
 /// true, and reads Interpolating, then Finished with the exact end value.
 /// </summary>
-public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+public abstract class uScript_InterpolateLinearSmooth<T> : uScriptLogic
 {
     readonly uScript_Lerper lerper = new uScript_Lerper();
-    float start;
-    float end;
-    float current;
+    readonly Func<T, T, float, T> lerp;
+    T start;
+    T end;
+    T current;
+
+    protected uScript_InterpolateLinearSmooth(Func<T, T, float, T> lerp)
+    {
+        this.lerp = lerp;
+    }
 
     public bool Started
     {
@@ -32,7 +39,7 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
         get { return lerper.Finished; }
     }
 
-    public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Begin(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         start = startValue;
         end = endValue;
@@ -41,88 +48,42 @@ public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
         currentValue = current;
     }
 
-    public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Stop(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         lerper.Stop();
         currentValue = current;
     }
 
-    public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
+    public void Resume(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
     {
         lerper.Resume();
         currentValue = current;
     }
 
     [Driven]
-    public bool Driven(out float currentValue)
+    public bool Driven(out T currentValue)
     {
         float t;
         var driven = lerper.Drive(out t);
         if (driven)
         {
-            current = lerper.Finished ? end : Mathf.Lerp(start, end, t);
+            current = lerper.Finished ? end : lerp(start, end, t);
         }
         currentValue = current;
         return driven;
     }
 }
 
-/// <summary>
-/// The same as uScriptAct_InterpolateFloatLinearSmooth, for colours.
-/// </summary>
-public class uScriptAct_InterpolateColorLinearSmooth : uScriptLogic
+public class uScriptAct_InterpolateFloatLinearSmooth : uScript_InterpolateLinearSmooth<float>
 {
-    readonly uScript_Lerper lerper = new uScript_Lerper();
-    Color start;
-    Color end;
-    Color current;
-
-    public bool Stopped
+    public uScriptAct_InterpolateFloatLinearSmooth() : base(Mathf.Lerp)
     {
-        get { return lerper.Stopped; }
     }
+}
 
-    public bool Interpolating
+public class uScriptAct_InterpolateColorLinearSmooth : uScript_InterpolateLinearSmooth<Color>
+{
+    public uScriptAct_InterpolateColorLinearSmooth() : base(Color.Lerp)
     {
-        get { return lerper.Interpolating; }
-    }
-
-    public bool Finished
-    {
-        get { return lerper.Finished; }
-    }
-
-    public void Begin(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        start = startValue;
-        end = endValue;
-        current = startValue;
-        lerper.Begin(time, smooth);
-        currentValue = current;
-    }
-
-    public void Stop(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        lerper.Stop();
-        currentValue = current;
-    }
-
-    public void Resume(Color startValue, Color endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out Color currentValue)
-    {
-        lerper.Resume();
-        currentValue = current;
-    }
-
-    [Driven]
-    public bool Driven(out Color currentValue)
-    {
-        float t;
-        var driven = lerper.Drive(out t);
-        if (driven)
-        {
-            current = lerper.Finished ? end : Color.Lerp(start, end, t);
-        }
-        currentValue = current;
-        return driven;
     }
 }
