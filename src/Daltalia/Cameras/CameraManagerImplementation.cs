@@ -73,6 +73,12 @@ namespace Daltalia.Cameras
 
     public void UnregisterAllCameras()
     {
+      foreach (var camera in cameras)
+      {
+        camera.PreCull -= OnPreCullHandler;
+        camera.PreRender -= OnPreRenderHandler;
+        camera.PostRender -= OnPostRenderHandler;
+      }
       cameras.Clear();
     }
 
