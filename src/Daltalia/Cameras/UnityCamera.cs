@@ -172,9 +172,9 @@ namespace Daltalia.Cameras
     [InjectMethod]
     private void InitUnityCamera (SmoothInterpolator smoothInterpolator)
     {
-      // The interpolator is assigned before the null check on the next line, so this throws if the
-      // smooth controller is missing.
-      smoothTransformController.SmoothInterpolator = smoothInterpolator;
+      // The interpolator is assigned only when the smooth controller is present.
+      if (smoothTransformController != null)
+        smoothTransformController.SmoothInterpolator = smoothInterpolator;
       // Smoothing is on only when a SmoothFilterSettings asset is present among the settings.
       enableSmoothFilter = smoothTransformController != null && settingsValues.Any(item => item as SmoothFilterSettings != null);
     }
