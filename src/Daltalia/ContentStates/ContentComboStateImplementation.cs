@@ -38,6 +38,7 @@ namespace Daltalia.ContentStates
     private void ListChanged()
     {
       Name = Substates.Aggregate(string.Empty, (current, item) => current + item.Name);
+      Active = Substates.Any() && Substates.All(substate => substate.Active);
     }
 
     private void OnActiveChangedHandler(ContentState state)
