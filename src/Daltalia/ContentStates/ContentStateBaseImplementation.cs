@@ -66,6 +66,8 @@ namespace Daltalia.ContentStates
 
     public void Clear()
     {
+      foreach (ContentState state in states.ToList())
+        Remove(state);
       states.Clear();
     }
 
