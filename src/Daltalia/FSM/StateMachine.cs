@@ -90,7 +90,8 @@ namespace Daltalia.FSM
             
             var his = new HistoryItem();
             foreach (var stateType in topIniStateTypes)
-                CreateState(root, his, stateType, null);
+                if (stateType != null)
+                    CreateState(root, his, stateType, null);
         }
 
         public void Terminate()
@@ -371,7 +372,7 @@ namespace Daltalia.FSM
 
         /// <summary>
         /// Skips the action, without an exception, if a guarded action is already running. The flag
-        /// is not reset if the action throws.
+        /// is reset even if the action throws.
         /// </summary>
         private void GuardExecute(Action del)
         {
@@ -381,8 +382,14 @@ namespace Daltalia.FSM
                 return;
             }
             stateGuard = true;
-            del();
-            stateGuard = false;
+            try
+            {
+                del();
+            }
+            finally
+            {
+                stateGuard = false;
+            }
         }
     }
 
