@@ -161,9 +161,18 @@ namespace Daltalia.Input
             public void Unsubscribe(EventTarget target, string axisName)
             {
                 subscribedAxis.Unsubscribe(target, axisName);
-                // This removes the target's send mode even if it is still subscribed to other
-                // axes, so those axes then send to it every frame.
-                handlersSendMode.Remove(target);
+                // The target's send mode is removed only once it is subscribed to no other axes.
+                if (!IsSubscribedToAnyAxis(target))
+                    handlersSendMode.Remove(target);
+            }
+
+            private bool IsSubscribedToAnyAxis(EventTarget target)
+            {
+                foreach (var subHandlers in subscribedAxis)
+                    foreach (var handler in subHandlers.Value)
+                        if (handler == target)
+                            return true;
+                return false;
             }
 
             public void Unsubscribe(EventTarget target)
