@@ -115,7 +115,20 @@ namespace Daltalia.Input
                     public void Unsubscribe(EventTarget target, string virtualButtonName)
                     {
                         subscribedVirtualKeys.Unsubscribe(target, virtualButtonName);
-                        subscribedHandlersMask.Remove(target);
+                        if (!IsSubscribedToOtherButton(target, virtualButtonName))
+                            subscribedHandlersMask.Remove(target);
+                    }
+                    private bool IsSubscribedToOtherButton(EventTarget target, string virtualButtonName)
+                    {
+                        foreach (var entityHandlers in subscribedVirtualKeys)
+                        {
+                            if (entityHandlers.Key == virtualButtonName)
+                                continue;
+                            foreach (var handler in entityHandlers.Value)
+                                if (handler == target)
+                                    return true;
+                        }
+                        return false;
                     }
                     public void Unsubscribe(EventTarget target)
                     {
