@@ -82,8 +82,12 @@ namespace Daltalia.Networking
 			if (authenticateAsyncResult.IsCompleted) 
 			{
 				SslStream stream = (SslStream)authenticateAsyncResult.AsyncState;
-				// Also fires after a failed handshake, with a stream whose client was already
-				// closed.
+				// Also fires after a failed handshake, with a null stream and a closed client.
+				if (!stream.IsAuthenticated)
+				{
+					tcpClient.Close ();
+					stream = null;
+				}
 				buildCallback (tcpClient, stream);
 				
 				buildCallback = null;
