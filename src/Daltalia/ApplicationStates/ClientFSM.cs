@@ -28,6 +28,19 @@ namespace Daltalia.ApplicationStates
 		private bool isConnected = false;
 		public bool IsConnected { get { return isConnected; } }
 
+		public event Action ConnectedChanged;
+
+		private void SetConnected( bool value )
+		{
+			if( isConnected == value )
+				return;
+
+			isConnected = value;
+
+			if( ConnectedChanged != null )
+				ConnectedChanged();
+		}
+
 		private bool isIndividualUsage = false;
 		public bool IsIndividualUsage { get { return isIndividualUsage; } }
 
@@ -1335,7 +1348,7 @@ namespace Daltalia.ApplicationStates
 					// The read timeout is in the units SetReadTimeout expects; the server's ping
 					// messages keep the session alive within it.
 					ev.NetworkSession.SetReadTimeout( 20.0f );
-					OutermostContext.isConnected = true;
+					OutermostContext.SetConnected( true );
 					return Transit<CheckVesion>();
 				}
 			}
@@ -1394,7 +1407,7 @@ namespace Daltalia.ApplicationStates
 				if( OutermostContext == null )
 					return;
 
-				OutermostContext.isConnected = false;
+				OutermostContext.SetConnected( false );
 				
 				if( OutermostContext.client != null )
 				{

@@ -96,6 +96,8 @@ namespace Daltalia.QuavaRel.Client
 			this.clientSM = clientSM;
 
 			clientSM.ClientName = ClientName;
+
+			clientSM.ConnectedChanged += ClientSmOnConnectedChanged;
 		}
 
 		private void LogEvent(string msg)
