@@ -80,6 +80,8 @@ namespace Daltalia.QuavaRel
         public void Load(string excursionName)
         {
             this.excursionName = excursionName;
+            this.currentBlock = null;
+            this.currentBlockEntry = null;
 
             this.Reload();
 
