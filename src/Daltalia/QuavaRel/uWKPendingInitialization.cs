@@ -15,10 +15,17 @@ namespace Daltalia.QuavaRel
 
         private bool isUpdateInstalled;
 
+        private bool isInitialized;
+
         public int framesToDelay = 10;
 
         private void OnEnable()
         {
+            if (this.isInitialized)
+            {
+                return;
+            }
+
             this.updateManager.UpdateAdd(this.OnUpdate);
             this.isUpdateInstalled = true;
         }
@@ -44,6 +51,7 @@ namespace Daltalia.QuavaRel
             if (--this.framesToDelay <= 0)
             {
                 this.RemoveUpdate();
+                this.isInitialized = true;
                 UWKCore.Init();
             }
         }
