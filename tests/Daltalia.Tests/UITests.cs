@@ -179,7 +179,7 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void ExtraEventsButtonReportsItsPressAndEachFrameWhileHeld()
+        public void ExtraEventsButtonReportsItsPressEachFrameWhileHeldAndItsReleaseWhateverItsState()
         {
             var go = new GameObject("ZoomIn", typeof(ExtraEventsButton));
             var node = go.AddComponent<uScript_uGUIExtraEventsButtonEvents>();
@@ -197,8 +197,14 @@ namespace Daltalia.Tests
             button.interactable = false;
             button.OnPointerDown(Pointer);
             EngineLoop.Step(0.02f);
+            button.interactable = true;
+            button.OnPointerDown(Pointer);
+            button.interactable = false;
+            button.OnPointerUp(Pointer);
+            button.interactable = true;
+            EngineLoop.Step(0.02f);
 
-            Assert.Equal(new[] { "down", "hold", "hold", "up" }, raised);
+            Assert.Equal(new[] { "down", "hold", "hold", "up", "down", "up" }, raised);
         }
 
         [Fact]

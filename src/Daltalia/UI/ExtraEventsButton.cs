@@ -31,7 +31,17 @@ namespace Daltalia.UI
         public override void OnPointerUp(PointerEventData eventData)
         {
             base.OnPointerUp(eventData);
-            if (IsActive() && IsInteractable())
+            if (buttonHold)
+            {
+                buttonHold = false;
+                OnUp.Invoke();
+            }
+        }
+
+        protected override void OnDisable()
+        {
+            base.OnDisable();
+            if (buttonHold)
             {
                 buttonHold = false;
                 OnUp.Invoke();

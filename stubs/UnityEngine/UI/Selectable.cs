@@ -25,6 +25,10 @@ namespace UnityEngine.UI
         public virtual void OnPointerUp(PointerEventData eventData)
         {
         }
+
+        protected virtual void OnDisable()
+        {
+        }
     }
 
     public class Button : Selectable, IPointerClickHandler
