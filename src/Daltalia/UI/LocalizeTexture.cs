@@ -42,6 +42,7 @@ namespace Daltalia.UI
         protected override void OnLanguageChanged()
         {
             var lang = Localization.CurrentLanguage.name;
+            currentLanguage = 0;
             for (var i = 0; i < Textures.Length; ++i)
             {
                 // Matching is an exact string compare with the language name.
