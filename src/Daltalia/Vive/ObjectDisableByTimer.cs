@@ -43,6 +43,7 @@ namespace Daltalia.Vive
 				timeLeftToDisable -= Time.deltaTime;
 				if (timeLeftToDisable <= 0)
 				{
+					isTimerWorking = false;
 					ProcessTriggeredEvent();
 				}
 			}
