@@ -125,9 +125,11 @@ namespace Daltalia
                 this.fingerID = touch.FingerId;
                 this.lastPos = touch.Position;
 
-                // These events are invoked without null checks, so a graph must subscribe before
-                // touches arrive.
-                this.OnTouchBegin(this, new TouchEventArgs(touch.Position, Vector2.zero));
+                // These events are raised only when a graph has subscribed to them.
+                if (this.OnTouchBegin != null)
+                {
+                    this.OnTouchBegin(this, new TouchEventArgs(touch.Position, Vector2.zero));
+                }
             }
             else
             {
@@ -142,14 +144,20 @@ namespace Daltalia
 
                     // The end delta is measured from the last reported position, e.g. last
                     // (100,200) and end (110,190) gives (10,-10).
-                    this.OnTouchEnd(this, new TouchEventArgs(touch.Position, touch.Position - this.lastPos));
+                    if (this.OnTouchEnd != null)
+                    {
+                        this.OnTouchEnd(this, new TouchEventArgs(touch.Position, touch.Position - this.lastPos));
+                    }
 
                     this.fingerID = -1;
 
                     return;
                 }
 
-                this.OnTouchMove(this, new TouchEventArgs(touch.Position, touch.Position - this.lastPos));
+                if (this.OnTouchMove != null)
+                {
+                    this.OnTouchMove(this, new TouchEventArgs(touch.Position, touch.Position - this.lastPos));
+                }
 
                 // Updated after raising, so each move delta covers only the step since the
                 // previous event.
