@@ -70,7 +70,7 @@ namespace Daltalia
     {
       // Reports the last total angle and a zero delta; the pivot is the midpoint of the last
       // positions.
-      this.OnTouchEnd(this, new TouchEventArgs((this.lastPos0 + this.lastPos1) * 0.5f, this.lastRotation, 0));
+      this.OnTouchEnd(this, new TouchEventArgs((this.lastPos0 + this.lastPos1) * 0.5f, this.lastRotation - this.startRotation, 0));
     }
 
     protected override void OnBeganPhase(Vector2 startPos0, Vector2 startPos1)
@@ -90,6 +90,7 @@ namespace Daltalia
     protected override void OnMovePhase(Vector2 pos0, Vector2 pos1)
     {
       var rotation = CalcAngle(pos0, pos1);
+      rotation = this.lastRotation + Mathf.DeltaAngle(this.lastRotation * Mathf.Rad2Deg, rotation * Mathf.Rad2Deg) * Mathf.Deg2Rad;
 
       Vector2 point;
 
@@ -107,8 +108,8 @@ namespace Daltalia
         point = (pos0 + pos1) * 0.5f;
       }
 
-      // Angle is total rotation since begin, Delta the step since the previous move; neither is
-      // wrapped, so crossing ±180° gives a jump of about 360.
+      // Angle is total rotation since begin, Delta the step since the previous move; each step is
+      // taken the short way round, so crossing ±180° gives no jump.
       this.OnTouchMove(this, new TouchEventArgs(point, rotation - this.startRotation, rotation - this.lastRotation));
 
       this.lastPos0 = pos0;

@@ -90,6 +90,12 @@ namespace UnityEngine
             return (int)Math.Round(f, MidpointRounding.ToEven);
         }
 
+        /// <summary>The shortest signed step from current to target, in degrees from -180 to 180.</summary>
+        public static float DeltaAngle(float current, float target)
+        {
+            return (float)Math.IEEERemainder(target - current, 360f);
+        }
+
         public static bool Approximately(float a, float b)
         {
             return Abs(b - a) < Max(1E-06f * Max(Abs(a), Abs(b)), Epsilon * 8f);
