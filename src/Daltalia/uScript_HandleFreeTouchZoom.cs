@@ -67,7 +67,8 @@ namespace Daltalia
 
     protected override void OnEndPhase()
     {
-      this.OnTouchEnd(this, new TouchEventArgs(this.center, this.lastZoom, 0));
+      if (this.OnTouchEnd != null)
+        this.OnTouchEnd(this, new TouchEventArgs(this.center, this.lastZoom, 0));
     }
 
     protected override void OnBeganPhase(Vector2 startPos0, Vector2 startPos1)
@@ -82,7 +83,8 @@ namespace Daltalia
       this.lastZoom = 1;
 
       // The begin event reports zoom 0 and not the ratio 1 that later events use.
-      this.OnTouchBegin(this, new TouchEventArgs(this.center, 0f, 0));
+      if (this.OnTouchBegin != null)
+        this.OnTouchBegin(this, new TouchEventArgs(this.center, 0f, 0));
     }
 
     protected override void OnMovePhase(Vector2 pos0, Vector2 pos1)
@@ -93,7 +95,8 @@ namespace Daltalia
       // startDelta 0 and the ratio infinite or NaN.
       var zoom = d / this.startDelta;
 
-      this.OnTouchMove(this, new TouchEventArgs(this.center, zoom, zoom - this.lastZoom));
+      if (this.OnTouchMove != null)
+        this.OnTouchMove(this, new TouchEventArgs(this.center, zoom, zoom - this.lastZoom));
 
       this.lastZoom = zoom;
     }
