@@ -428,9 +428,8 @@ public class LoadAssetBundles : uScriptLogic
     
     private void Relay_Complete_1()
     {
-        // Starts the main-scene download directly, then runs the main-URL check in Relay_In_13.
+        // Starts the main-scene download directly.
         Relay_Load_3();
-        Relay_In_13();
     }
     
     private void Relay_Error_1()
@@ -798,7 +797,7 @@ public class LoadAssetBundles : uScriptLogic
     
     private void Relay_In_34()
     {
-        this.logic_uScriptAct_SetString_Value_34 = string.Empty;
+        this.logic_uScriptAct_SetString_Value_34 = external_31;
         
         
         this.logic_uScriptAct_SetString_ToUpperCase_34 = false;
