@@ -53,12 +53,12 @@ public class QualitySettingsMatrix : MonoBehaviour
 	private QualityPreset GetQuality(QualityItem[] matrix, int ram, int vram)
 	{
 		// Takes the first row whose ram is at least the given value, so rows must be sorted by
-		// ascending ram. A value above every row makes [0] throw IndexOutOfRangeException. For
+		// ascending ram. A value above every row selects the last (largest) row. For
 		// example, rows 512/1024/2048 with ram 700 select the 1024 row.
-		var itemRam = matrix.Where(i => ram <= i.ram).ToArray()[0];
+		var itemRam = matrix.Where(i => ram <= i.ram).FirstOrDefault() ?? matrix.Last();
 		// Same rule for vram inside the chosen row; the video entries must also be in ascending
 		// order.
-		var itemVRam = itemRam.video.Where(i => vram <= i.vram).ToArray()[0];
+		var itemVRam = itemRam.video.Where(i => vram <= i.vram).FirstOrDefault() ?? itemRam.video.Last();
 		return itemVRam.preset;
 	}
 

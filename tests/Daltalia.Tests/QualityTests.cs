@@ -71,7 +71,7 @@ namespace Daltalia.Tests
         }
 
         [Fact]
-        public void ThePresetForTheMachinesMemoryIsTheFirstRowAndColumnThatHoldIt()
+        public void ThePresetForTheMachinesMemoryIsTheFirstRowAndColumnThatHoldItOrElseTheLast()
         {
             Levels("Low=Low", "Middle=Middle", "High=High");
             var matrix = new GameObject("Matrix").AddComponent<QualitySettingsMatrix>();
@@ -89,6 +89,13 @@ namespace Daltalia.Tests
 
             Assert.Equal("Middle", QualitySettingsManager.Instance.CurrentPresetName);
             Assert.Equal(1, UnityEngine.QualitySettings.GetQualityLevel());
+
+            matrix.pcMemory = new[]
+            {
+                new QualitySettingsMatrix.QualityItem { ram = SystemInfo.systemMemorySize - 1, video = new[] { new QualitySettingsMatrix.QualitySubItem { vram = SystemInfo.graphicsMemorySize - 1, preset = QualitySettingsMatrix.QualityPreset.High } } },
+            };
+            new uScript_SetQualityBySystemParams().In();
+            Assert.Equal("High", QualitySettingsManager.Instance.CurrentPresetName);
         }
 
         [Fact]
