@@ -23,8 +23,8 @@ public class SetLang : MonoBehaviourInject
     private void OnEnable()
     {
         this.toggle = base.GetComponent<Toggle>();
-        // This line reads CurrentLanguage.name without a null check, unlike OnLanguageChanged.
-        this.toggle.isOn = this.localization.CurrentLanguage.name == this.language;
+        // Syncs the toggle with the current language, tolerating a missing toggle or language.
+        this.OnLanguageChanged();
 
         if (this.toggle != null)
         {
