@@ -71,6 +71,8 @@ public class ShowAnimatePanel : MonoBehaviourInject, InputEventTarget, EventTarg
     void OnEnable()
     {
         DoAction = false;
+        if (launcherButton != null)
+            SetWaitTimer();
         anim.Play(animName);
         // A speed of -1 with time 0 keeps the clip at its start pose, which is the hidden state.
         anim[animName].speed = -1f;
@@ -79,7 +81,9 @@ public class ShowAnimatePanel : MonoBehaviourInject, InputEventTarget, EventTarg
 
     void OnDisable()
     {
-        Subscribed = false;
+        if (doAction)
+            ShowPresentationButtons = true;
+        DoAction = false;
         SetEndWaitTimer();
         anim.Play(animName);
         anim[animName].speed = -1f;

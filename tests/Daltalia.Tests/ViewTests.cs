@@ -114,6 +114,15 @@ namespace Daltalia.Tests
             EngineLoop.Step(0.06f);
             Assert.True(toggle.interactable);
             Assert.Equal(0f, anim["Show"].time);
+
+            // Hiding the open panel gives its objects back, and showing it again restarts the wait.
+            EngineLoop.Step(11f);
+            Assert.False(buttons.activeSelf);
+            panel.SetActive(false);
+            Assert.True(buttons.activeSelf);
+            panel.SetActive(true);
+            EngineLoop.Step(11f);
+            Assert.False(buttons.activeSelf);
         }
     }
 }
