@@ -48,6 +48,7 @@ public class uScriptAct_CompareFiles : uScriptLogic
 				// Get the content length
 				remoteSize = webresponse.ContentLength;
 				remoteModifiedDate = webresponse.LastModified;
+				HttpStatusCode statusCode = webresponse.StatusCode;
 				// Close the response
 				webresponse.Close();			
 				// FileInfo.Length throws when the local file does not exist. The catch then leaves
@@ -55,7 +56,7 @@ public class uScriptAct_CompareFiles : uScriptLogic
 				System.IO.FileInfo fi = new System.IO.FileInfo(filePath);
 				fileSize = fi.Length;
 				localModifiedDate = fi.LastWriteTime;
-				if(webresponse.StatusCode == HttpStatusCode.OK)
+				if(statusCode == HttpStatusCode.OK)
 				{
 					loaded = true;
 				}
