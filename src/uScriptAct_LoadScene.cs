@@ -61,15 +61,15 @@ public class uScriptAct_LoadScene : uScriptLogicInject
         if (lastProgress != loading.progress)
         {
             lastProgress = loading.progress;
-            // Progress and Complete are invoked without a null check, so both need a subscriber.
-            Progress(this, new EventArgs());
+            // Progress and Complete are invoked only when they have a subscriber.
+            if (Progress != null) Progress(this, new EventArgs());
         }
 
         if (loading.isDone)
         {
             // Cleared before Complete fires, so a handler can start another load straight away.
             loading = null;
-            Complete(this, new EventArgs());
+            if (Complete != null) Complete(this, new EventArgs());
             return false;
         }
 
