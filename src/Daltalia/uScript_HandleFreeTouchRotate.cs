@@ -70,7 +70,8 @@ namespace Daltalia
     {
       // Reports the last total angle and a zero delta; the pivot is the midpoint of the last
       // positions.
-      this.OnTouchEnd(this, new TouchEventArgs((this.lastPos0 + this.lastPos1) * 0.5f, this.lastRotation - this.startRotation, 0));
+      if (this.OnTouchEnd != null)
+        this.OnTouchEnd(this, new TouchEventArgs((this.lastPos0 + this.lastPos1) * 0.5f, this.lastRotation - this.startRotation, 0));
     }
 
     protected override void OnBeganPhase(Vector2 startPos0, Vector2 startPos1)
@@ -84,7 +85,8 @@ namespace Daltalia
       // first move is measured from here.
       this.startRotation = this.lastRotation = CalcAngle(startPos0, startPos1);
 
-      this.OnTouchBegin(this, new TouchEventArgs(point, 0, 0));
+      if (this.OnTouchBegin != null)
+        this.OnTouchBegin(this, new TouchEventArgs(point, 0, 0));
     }
 
     protected override void OnMovePhase(Vector2 pos0, Vector2 pos1)
@@ -110,7 +112,8 @@ namespace Daltalia
 
       // Angle is total rotation since begin, Delta the step since the previous move; each step is
       // taken the short way round, so crossing ±180° gives no jump.
-      this.OnTouchMove(this, new TouchEventArgs(point, rotation - this.startRotation, rotation - this.lastRotation));
+      if (this.OnTouchMove != null)
+        this.OnTouchMove(this, new TouchEventArgs(point, rotation - this.startRotation, rotation - this.lastRotation));
 
       this.lastPos0 = pos0;
       this.lastPos1 = pos1;
