@@ -33,8 +33,6 @@ namespace Daltalia.UI
                 return;
             }
 
-            var tl = Textures[currentLanguage];
-
             // Reading renderer.material creates a per-object material instance.
             renderer.material.mainTexture = Textures[currentLanguage].Texture;
         }
