@@ -50,7 +50,7 @@ public class UIUtilities
 		for (int i = 0; i < 4; i++) 
 		{
 			// A null camera assumes an overlay canvas, as in IsIntersect.
-			var screenCoord = (Vector3)RectTransformUtility.WorldToScreenPoint(null, corners[i]);
+			var screenCoord = RectTransformUtility.WorldToScreenPoint(null, corners[i]);
 			
 			if(screenCoord.x < xMin)
 			{

@@ -33,7 +33,7 @@ public class uScript_GetQualityMobileSettings : uScriptLogicInject
             var settingsObject = Enum.Parse(typeof(QualitySettingsMatrix.QualityPreset), qualityName);
             if (settingsObject != null)
             {
-                quality_return = (QualitySettingsMatrix.QualityPreset)(int)settingsObject;
+                quality_return = (QualitySettingsMatrix.QualityPreset)settingsObject;
             }
         }
 
