@@ -23,7 +23,6 @@ public class uScriptAct_GetPathFromURL : uScriptLogic
 		// persistentDataPath + "/x.bundle", so different URLs with the same file name share one
 		// local path.
 		string assetBundlePath = Application.persistentDataPath + "/" + System.IO.Path.GetFileName(url);	
-		string loadPath = assetBundlePath;
-		return(loadPath);
+		return(assetBundlePath);
 	}
 }

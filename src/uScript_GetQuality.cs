@@ -19,8 +19,6 @@ public class uScript_GetQuality : uScriptLogicInject
 
     public void In(out string quality)
     {
-        var quality_out = QualitySettingsManager.Instance.CurrentPresetName;
-
-        quality = quality_out;
+        quality = QualitySettingsManager.Instance.CurrentPresetName;
     }
 }

@@ -19,8 +19,6 @@ public class uScript_GetQualitySettingsPresetName : uScriptLogicInject
 
     public void In(QualitySettingsMatrix.QualityPreset preset, out string presetName)
     {
-        string presetName_out = QualitySettingsManager.Instance.GetPresetName(preset);
-
-        presetName = presetName_out;
+        presetName = QualitySettingsManager.Instance.GetPresetName(preset);
     }
 }
