@@ -39,8 +39,8 @@ public class CyclickButtonsClicker : MonoBehaviourInject
 
             var i = (int) obj.index;
 			
-			// Index -1 means the tracked device has no valid index yet.
-			if(i == -1)
+			// An index of None means the tracked device has no valid index yet.
+			if(i == (int)SteamVR_TrackedObject.EIndex.None)
 				continue;
 
 			var controller = SteamVR_Controller.Input(i);

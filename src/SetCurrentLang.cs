@@ -35,13 +35,13 @@ public class SetCurrentLang : MonoBehaviourInject
 
     private void OnSelectedLangIndexChanged(int langIndex)
     {
-        // No selection (-1) falls back to "ru".
-        this.localization.SetCurrentLanguage( langIndex == -1 ? "ru" : this.langNames[langIndex]);
+        // No selection falls back to "ru".
+        this.localization.SetCurrentLanguage( langIndex == ComboBox.NothingSelected ? "ru" : this.langNames[langIndex]);
     }
 
     private void UpdateLangInUI()
     {
-        int currentLangIndex = -1;
+        int currentLangIndex = ComboBox.NothingSelected;
 
         if (this.localization.CurrentLanguage != null)
         {
