@@ -49,10 +49,10 @@ namespace Daltalia.ApplicationStates {
 				/// </summary>
 				protected override void OnExit()
 				{
-					var rotationEuler = StartParams.Rotation;
-					var lookForward = rotationEuler * Vector3.forward;
-					rotationEuler = Quaternion.LookRotation(lookForward);
-					StartParams.Teleport(StartParams.Position, rotationEuler);
+					var rotation = StartParams.Rotation;
+					var lookForward = rotation * Vector3.forward;
+					rotation = Quaternion.LookRotation(lookForward);
+					StartParams.Teleport(StartParams.Position, rotation);
 					base.OnExit();
 				}
 			}

@@ -96,20 +96,20 @@ namespace Daltalia.Input
                         foreach (var handler in subHandlers.Value)
                         {
                             // определяем посылать ли нам значение обработчику. 
-                            SendMode mayBe;
+                            SendMode sendMode;
                             // A handler with no recorded send mode receives every frame, including
                             // zero values.
-                            if (handlersSendMode.TryGetValue(handler, out mayBe))
+                            if (handlersSendMode.TryGetValue(handler, out sendMode))
                             {
                                 // если посылаем на обновление только когда меняется значение
-                                if (mayBe == SendMode.WhenChanged)
+                                if (sendMode == SendMode.WhenChanged)
                                 {
                                     if (lastAxis == axis)
                                         continue;
                                 }
                                 // посылаем обновление весегда за исключением ситауций 
                                 // когда значение нулевое. Этот обработчик вызиваем только при нененулонвом значении
-                                else if (mayBe == SendMode.EachFrame)
+                                else if (sendMode == SendMode.EachFrame)
                                 {
                                     if (Mathf.Abs(axis) <= float.Epsilon)
                                         continue;

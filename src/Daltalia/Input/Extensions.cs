@@ -16,13 +16,12 @@ namespace Daltalia.Input
         }
 
         /// <summary>
-        /// The parameter is named axisNames, but it holds key codes; each key is subscribed on its
-        /// own.
+        /// Each key is subscribed on its own.
         /// </summary>
-        public static void Subscribe(this InputSystem inputSystem, Keyboard.EventTarget target, IEnumerable<UnityEngine.KeyCode> axisNames)
+        public static void Subscribe(this InputSystem inputSystem, Keyboard.EventTarget target, IEnumerable<UnityEngine.KeyCode> keyCodes)
         {
-            foreach (var axisName in axisNames)
-                inputSystem.Subscribe(target, axisName);
+            foreach (var keyCode in keyCodes)
+                inputSystem.Subscribe(target, keyCode);
         }
     }
 }

@@ -166,7 +166,7 @@ namespace Daltalia.Input
         }
 
         [InjectMethod]
-        void InitializeKeyboardSubSystem(Mouse.SubSystem mouseSubSystem)
+        void InitializeMouseSubSystem(Mouse.SubSystem mouseSubSystem)
         {
             this.mouseSubSystem = mouseSubSystem;
             RegisterSubSystem(mouseSubSystem);
@@ -218,7 +218,7 @@ namespace Daltalia.Input
 
         
         [InjectMethod]
-        void InitializeTouchesSubSystem(VirtualButtons.SubSystem virtualButtonsSubSystem)
+        void InitializeVirtualButtonsSubSystem(VirtualButtons.SubSystem virtualButtonsSubSystem)
         {
             this.virtualButtonsSubSystem = virtualButtonsSubSystem;
             RegisterSubSystem(virtualButtonsSubSystem);

@@ -18,7 +18,7 @@ namespace Daltalia.Vive
 		private readonly UpdateManager updateManager;
 		private SteamVR_TrackedObject attachedTo;
 		private Transform originalTransform;
-		private HashSet<SteamVR_TrackedObject> eightLightedByControllers = new HashSet<SteamVR_TrackedObject>();
+		private HashSet<SteamVR_TrackedObject> highlightedByControllers = new HashSet<SteamVR_TrackedObject>();
 
 		public string levelName;
 		public int levelIndex = -1;
@@ -121,7 +121,7 @@ namespace Daltalia.Vive
 
 		private bool IsIntersected(SteamVR_TrackedObject trackedObject)
 		{
-			return eightLightedByControllers.Contains(trackedObject);
+			return highlightedByControllers.Contains(trackedObject);
 		}
 
 		/// <summary>
@@ -132,19 +132,19 @@ namespace Daltalia.Vive
 		{
 			if (isIntersected)
 			{
-				if (eightLightedByControllers.Contains(trackedObject))
+				if (highlightedByControllers.Contains(trackedObject))
 				{
 					return;
 				}
-				eightLightedByControllers.Add(trackedObject);
+				highlightedByControllers.Add(trackedObject);
 			}
 			else
 			{
-				if (!eightLightedByControllers.Contains(trackedObject))
+				if (!highlightedByControllers.Contains(trackedObject))
 				{
 					return;
 				}
-				eightLightedByControllers.Remove(trackedObject);
+				highlightedByControllers.Remove(trackedObject);
 			}
 
 			if (controllerInputDevice != null)

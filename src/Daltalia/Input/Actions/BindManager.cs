@@ -117,9 +117,9 @@ namespace Daltalia.Input.Actions
 		/// </summary>
 		protected void Load()
 		{
- 			List<TBindingData> axisActionBindings = actionsBindingsSerializer.Load<TBindingData>();
- 			if (axisActionBindings != null)
- 				foreach (TBindingData actionBinding in axisActionBindings)
+ 			List<TBindingData> actionBindings = actionsBindingsSerializer.Load<TBindingData>();
+ 			if (actionBindings != null)
+ 				foreach (TBindingData actionBinding in actionBindings)
  				{
  					DaltaliaAction action = actionsManager.FindAction(actionBinding.GetActionType(), actionBinding.actionName);
  					if (action == null)

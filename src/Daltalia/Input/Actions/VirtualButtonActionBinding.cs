@@ -17,8 +17,8 @@ namespace Daltalia.Input.Actions
 		/// </summary>
 		protected override bool IsSameProcessingQueueImpl(ActionEventBinding actionEventBinding)
 		{
-			var axisBind = (VirtualButtonActionBinding)actionEventBinding;
-			return buttonName == axisBind.buttonName;
+			var buttonBind = (VirtualButtonActionBinding)actionEventBinding;
+			return buttonName == buttonBind.buttonName;
 		}
 
 	}
