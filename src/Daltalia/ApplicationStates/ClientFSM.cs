@@ -743,7 +743,7 @@ namespace Daltalia.ApplicationStates
 				[InitState( typeof(Excursion.Video.NotReady) )]
 				public class Video : AppState<Excursion>
 				{
-					private int maxDeferPlayVideoCommands = 5;
+					private int maxDeferPlayVideoCommands = MaxDeferFrames;
 					private const int MaxDeferFrames = 5;
 					
 					public Action<string> OnLoad;

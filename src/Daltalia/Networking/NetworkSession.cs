@@ -26,7 +26,7 @@ namespace Daltalia.Networking
         private Queue<List<byte[]>> outgoingMessageQueue = new Queue<List<byte[]>>();
 
         private byte[] lengthBuffer = new byte[LengthSize];
-        private byte[] messageBuffer = new byte[4096];
+        private byte[] messageBuffer = new byte[MessageChunkSize];
         
         private float readTimeout = float.MaxValue;
         

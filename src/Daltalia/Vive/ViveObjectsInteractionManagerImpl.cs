@@ -32,9 +32,9 @@ namespace Daltalia.Vive
 			{
 				SteamVR_Controller.Device device = null;
 				int index = (int)trackedObject.index;
-				// An index of -1 means the controller is untracked. A null device is then passed
+				// An index of None means the controller is untracked. A null device is then passed
 				// on, and objects must handle it.
-				if (index != -1)
+				if (index != (int)SteamVR_TrackedObject.EIndex.None)
 				{
 					device = SteamVR_Controller.Input(index);
 				}

@@ -70,7 +70,7 @@ namespace Daltalia.Vive
 				SteamVR_Controller.Device device = null;
 				int index = (int)attachedTo.index;
 
-				if (index != -1)
+				if (index != (int)SteamVR_TrackedObject.EIndex.None)
 				{
 					device = SteamVR_Controller.Input(index);
 					// A 500 microsecond pulse confirms the selection on the holding controller.
