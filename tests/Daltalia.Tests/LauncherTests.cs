@@ -330,6 +330,55 @@ namespace Daltalia.Tests
             silent.Stop();
         }
 
+        /// <summary>
+        /// Answers the listener's next request with body, giving its length only when withLength.
+        /// </summary>
+        static void Answer(TcpListener listener, byte[] body, bool withLength)
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var request = new StreamReader(stream);
+                while (request.ReadLine() != "")
+                {
+                }
+                var head = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\n" + (withLength ? "Content-Length: " + body.Length + "\r\n" : "") + "Connection: close\r\n\r\n");
+                stream.Write(head, 0, head.Length);
+                stream.Write(body, 0, body.Length);
+            }
+        }
+
+        /// <summary>
+        /// An install follows a download node already fetching its package, and takes a package that the
+        /// server sends without its length.
+        /// </summary>
+        [Fact]
+        public void AnInstallFollowsADownloadOfItsURLAlreadyRunningAndTakesAPackageSentWithoutItsLength()
+        {
+            Serve("demo", "data.bin", "a.ab", "a 1");
+            var package = File.ReadAllBytes(System.IO.Path.Combine(www, "demo", "data.bin"));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/demo/pc/data.bin";
+            var dir = Application.persistentDataPath + "/3dcontent/demo";
+            float progress;
+            foreach (var withLength in new[] { true, false })
+            {
+                if (withLength)
+                    new uScriptAct_LoadFile().Load(url, dir + "/copy.bin", false, false, "", out progress);
+                var install = new uScriptAct_InstallFiles();
+                var completed = false;
+                install.Complete += (sender, args) => completed = true;
+                install.In(url, dir + "/data.bin", dir, dir + "/descdata.xml", "data.bin", "\"1\"", out progress);
+                Answer(listener, package, withLength);
+                StepUntil(() => !install.UpdateProgress(out progress));
+                Assert.True(completed, "withLength " + withLength);
+                Assert.Equal("a 1", File.ReadAllText(dir + "/a.ab"));
+                Directory.Delete(dir, true);
+            }
+            listener.Stop();
+        }
+
         [Fact]
         public void TheDebugScreensUnzipADownloadAndWriteADescriptorOnTheirStartButton()
         {

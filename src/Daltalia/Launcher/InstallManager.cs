@@ -285,8 +285,8 @@ namespace Daltalia.Launcher
 
         public override void Start()
         {
-			// Reuses a loader already registered for this URL. Only a newly created loader gets a
-			// temp file, so tempFile stays empty when an existing loader is reused.
+			// Reuses a loader already registered for this URL, and then its file. Only a newly
+			// created loader gets a temp file of its own.
 			WWWLoader loader = WWWLoadManager.Instance.GetLoader(url);
 			if(loader == null)
 			{
@@ -295,6 +295,7 @@ namespace Daltalia.Launcher
 				tempFile = GetTempFile(filePath);
 				loader.file = tempFile;
 			}
+			tempFile = loader.file;
 			loader.Complete += OnComplete;
 			loader.Error += (obj) => {
 				OnComplete(false);
@@ -615,14 +616,15 @@ namespace Daltalia.Launcher
 
         private bool CheckFileSize()
         {
-            // Without a Content-Length header, Convert.ToInt32(null) gives 0, so only an empty
-            // file would pass.
+            // Without a Content-Length header there is no size to check against.
             string contentLenght = client.ResponseHeaders.Get("Content-Length");
+            if (contentLenght == null)
+                return true;
 
-            int cl = Convert.ToInt32(contentLenght);
+            long cl = Convert.ToInt64(contentLenght);
 
             System.IO.FileInfo fileInfo = new System.IO.FileInfo(file);
-            int fileByte = (int)fileInfo.Length;
+            long fileByte = fileInfo.Length;
 
             return fileByte == cl;
         }
