@@ -79,10 +79,13 @@ namespace Daltalia.Tests
             WriteLanguage("second", "{ \"name\": \"second\", \"reservLanguage\": \"main\", \"dictionary\": { \"hello\": \"Salut\" } }");
             WriteLanguage("nofile", null);
             WriteLanguage("broken", "not json");
+            WriteLanguage("local", "{ \"name\": \"local\", \"reservLanguage\": \"regional\" }");
+            WriteLanguage("regional", "{ \"name\": \"regional\", \"reservLanguage\": \"standard\" }");
+            WriteLanguage("standard", "{ \"name\": \"standard\", \"reservLanguage\": \"latin\", \"dictionary\": { \"word\": \"Word\" } }");
             var localization = Resolve();
 
             Assert.Equal("main", localization.CurrentLanguage.name);
-            Assert.Equal(new[] { "broken", "main", "second" }, localization.GetLanguagesList().OrderBy(l => l));
+            Assert.Equal(new[] { "broken", "local", "main", "regional", "second", "standard" }, localization.GetLanguagesList().OrderBy(l => l));
 
             Assert.True(localization.SetCurrentLanguage("second"));
             Assert.Equal("Salut", localization.Localize("hello"));
@@ -92,6 +95,17 @@ namespace Daltalia.Tests
             Assert.False(localization.SetCurrentLanguage("nofile"));
             Assert.True(localization.SetCurrentLanguage("broken"));
             Assert.Equal("hello", localization.Localize("hello"));
+
+            // A language loaded already as another's reserve brings its own reserve; a reserve that is
+            // not installed leaves the token as it is.
+            Assert.True(localization.SetCurrentLanguage("local"));
+            Assert.True(localization.SetCurrentLanguage("regional"));
+            Assert.Equal("Word", localization.Localize("word"));
+            Assert.True(localization.SetCurrentLanguage("standard"));
+            Assert.True(localization.SetCurrentSubLanguage("standard"));
+            Assert.Equal("unknown", localization.Localize("unknown"));
+            Assert.Equal("unknown", localization.SubLocalize("unknown"));
+            Assert.False(localization.CanLocalize("unknown"));
         }
     }
 }

@@ -68,10 +68,10 @@ namespace Daltalia.Localization
             {
                 LoadLanguage(lang);
                 curSubLanguage = languages[lang];
-
-                if (curSubLanguage.reservLanguage != null && languages.ContainsKey(curSubLanguage.reservLanguage))
-                    LoadLanguage(curSubLanguage.reservLanguage);
             }
+
+            if (curSubLanguage.reservLanguage != null && languages.ContainsKey(curSubLanguage.reservLanguage))
+                LoadLanguage(curSubLanguage.reservLanguage);
 
             if (LanguageChanged != null) LanguageChanged();
 
@@ -93,10 +93,10 @@ namespace Daltalia.Localization
             {
                 LoadLanguage(lang);
                 curLanguage = languages[lang];
-
-                if (curLanguage.reservLanguage != null && languages.ContainsKey(curLanguage.reservLanguage))
-                    LoadLanguage(curLanguage.reservLanguage);
             }
+
+            if (curLanguage.reservLanguage != null && languages.ContainsKey(curLanguage.reservLanguage))
+                LoadLanguage(curLanguage.reservLanguage);
 
             if (LanguageChanged != null) LanguageChanged();
 
@@ -105,7 +105,7 @@ namespace Daltalia.Localization
 
         public void SetDefaultLanguage(string lang)
         {
-            foreach (var l in languages)
+            foreach (var l in languages.ToList())
             {
                 var language = LoadLanguage(l.Key);
                 language.defaultLan = (l.Key == lang);
@@ -135,7 +135,7 @@ namespace Daltalia.Localization
 
             if (!string.IsNullOrEmpty(curLanguage.reservLanguage))
             {
-                var reserv = languages[curLanguage.reservLanguage];
+                var reserv = languages.ContainsKey(curLanguage.reservLanguage) ? languages[curLanguage.reservLanguage] : null;
                 if (reserv != null && reserv.dictionary.TryGetValue(techToken, out localToken))
                     return localToken;
             }
@@ -160,7 +160,7 @@ namespace Daltalia.Localization
 
             if (!string.IsNullOrEmpty(curSubLanguage.reservLanguage))
             {
-                var reserv = languages[curSubLanguage.reservLanguage];
+                var reserv = languages.ContainsKey(curSubLanguage.reservLanguage) ? languages[curSubLanguage.reservLanguage] : null;
                 if (reserv != null && reserv.dictionary.TryGetValue(techToken, out localToken))
                     return localToken;
             }
@@ -177,7 +177,7 @@ namespace Daltalia.Localization
 
             if (!string.IsNullOrEmpty(curLanguage.reservLanguage))
             {
-                var reserv = languages[curLanguage.reservLanguage];
+                var reserv = languages.ContainsKey(curLanguage.reservLanguage) ? languages[curLanguage.reservLanguage] : null;
                 if (reserv != null && reserv.dictionary.ContainsKey(techToken))
                     return true;
             }
