@@ -201,6 +201,30 @@ namespace Daltalia.Tests
 
             Assert.Equal("Gallery", Application.loadedLevelName);
             Assert.NotNull(GameObject.Find("GalleryRoom"));
+
+            // Held when another level loads, it is gone with its level and checks the head no more.
+            Press(1, SteamVR_Controller.ButtonMask.Trigger, false);
+            EngineLoop.LoadScene("Vive");
+            rig.Left.transform.position = new Vector3(0, 1, 0.8f);
+            Press(1, SteamVR_Controller.ButtonMask.Trigger, true);
+            Frame();
+            Assert.Same(rig.Left.transform, select.transform.parent);
+            EngineLoop.Scenes["Hall"] = () => rig = new Rig(true);
+            EngineLoop.LoadScene("Hall");
+            rig.Head.transform.position = select.transform.position;
+            var console = System.Console.Out;
+            var log = new System.IO.StringWriter();
+            System.Console.SetOut(log);
+            try
+            {
+                Frame();
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+            Assert.DoesNotContain("Exception", log.ToString());
+            Assert.Equal("Hall", Application.loadedLevelName);
         }
 
         [Fact]

@@ -61,6 +61,11 @@ namespace Daltalia.Vive
 			SendMessage("OnDetached", SendMessageOptions.DontRequireReceiver);
 		}
 
+		private void OnDestroy()
+		{
+			updateManager.UpdateRemove(OnUpdateAttached);
+		}
+
 		private void OnUpdateAttached()
 		{
 			Transform headTransform = viveControllersManager.HeadTransform;
